@@ -1,0 +1,92 @@
+using System;
+
+namespace Torvanor.ManageTool
+{
+    public enum CommandType
+    {
+        ComplexCommand,
+        SingleCommand
+    }
+
+    public class ATCommand
+    {
+        public bool bReExecute = false;
+
+        public CommandStatus Status;
+        public CommandStatus CmdStatus;
+        public CommandStep Step;
+        public CommandType Type = CommandType.ComplexCommand;
+        
+        /// <summary>
+        /// Sequence for a complex command; slot 5 is empty until the constructor puts the real
+        /// command there.
+        /// </summary>
+        public string[] Command = new string[] { "AT+ESLP=0", "ATI", "AT+EGMR=0,7", "AT+MCUCMD=1", "AT+QFCT=30", "", "AT+ESLP=1" };
+        public string SingleCommand = "";
+        public string Text;
+        public string SendTime;
+        public string Result;
+        public int ID = 0;
+        public int iMessageHangup = 200;
+
+        public object Obj = null;
+        public bool bForceResendUntilSucceed = false;
+
+        /// <summary>
+        /// Pads the hex ID to four digits, e.g. 26 gives "001A"; IDs above FFFF give more than four
+        /// digits.
+        /// </summary>
+        public string GetSerialNumber()
+        {
+            string id = ID.ToString("X");
+            switch (id.Length)
+            {
+                case 1:
+                    id = "000" + id;
+                    break;
+                case 2:
+                    id = "00" + id;
+                    break;
+                case 3:
+                    id = "0" + id;
+                    break;
+                case 4:
+                default:
+                    break;
+            }
+            return id;
+        }
+
+        public ATCommand(string cmd, string text, CommandType type)
+        {
+            Program.iCmdIndex++;
+            ID = Program.iCmdIndex;
+            Type = type;
+
+            // Only a trailing FFFF after position 0 is replaced; anything after it is dropped with
+            // it.
+            int noffix=cmd.LastIndexOf("FFFF");
+            if (noffix > 0)
+            {
+                cmd = cmd.Substring(0, noffix) + GetSerialNumber();
+            }
+
+            switch (Type)
+            {
+                case CommandType.ComplexCommand:
+                    Command[5] = cmd;
+                    break;
+                case CommandType.SingleCommand:
+                    SingleCommand = cmd;
+                    break;
+                default:
+                    break;
+            }
+            
+            Text = text;
+            
+            SendTime = DateTime.Now.ToString();
+            Result = "N/A";
+        }
+    }
+}
