@@ -88,5 +88,41 @@ namespace Torvanor.ManageTool
             SendTime = DateTime.Now.ToString();
             Result = "N/A";
         }
+
+        #region Status list members
+        public const int STATUS_INITIALED = 0;
+        public const int STATUS_SENDING = 1;
+        public const int STATUS_WAIT_REPLAY = 2;
+        public const int STATUS_WAIT_REPLAY_COMMAND = 3;
+        public const int STATUS_REPLY = 4;
+        public const int STATUS_SEND_COMPLETE = 5;
+        public const int STATUS_SEND_COMPLETE_READ = 6;
+        public const int STATUS_SEND_FAILURE = 7;
+        public const int STATUS_SEND_EXCEPTION = 8;
+        public const int STATUS_AUTO_PROCEED = 9;
+        public const int STATUS_LOST_FINISH = 10;
+        public const int YK_STATUS_SEND_COMPLETE = 11;
+
+        public int SendStatus = STATUS_INITIALED;
+        public string SendStatusDescription = "";
+        public string CommandName = "";
+        public string PropertyInformation = "";
+        public string ToolTip = "";
+        public LVI_ATLog CommunicateLog = null;
+        public System.Drawing.Color ForeColor = System.Drawing.Color.Black;
+        public System.Drawing.Color BackColor = System.Drawing.Color.White;
+
+        public ATCommand()
+        {
+        }
+
+        /// <summary>
+        /// Hands back the log as the parsed result; the list item keeps its own columns.
+        /// </summary>
+        public LVI_ATLog ParseData(LVI_ATLog log, LVI_Main item)
+        {
+            return log;
+        }
+        #endregion
     }
 }

@@ -40,7 +40,7 @@ namespace Torvanor.ManageTool
                             SendData(atLastCommand.Command[0]);
                         else if (atLastCommand.Step == CommandStep.ExecuteCommand)
                         {
-                            if (atLastCommand.Type == CommandType.PureCommand)
+                            if (atLastCommand.Type == CommandType.SingleCommand)
                                 SendData(atLastCommand.SingleCommand);
                             else SendData(atLastCommand.Command[3]);
                         }

@@ -793,7 +793,7 @@ namespace Torvanor.ManageTool
                 //Show tips
                 if (!Properties.Settings.Default.HiddenPromptAfterFinished)
                 {
-                    if ((d == null) && atLastCommand.Command[6].Equals("AT") == false && atLastCommand.Text.Equals("Private Command") == false && atLastCommand.bReExecute == false)
+                    if ((OnExecuteATCommand == null) && atLastCommand.Command[6].Equals("AT") == false && atLastCommand.Text.Equals("Private Command") == false && atLastCommand.bReExecute == false)
                     {
                         switch (cstatus)
                         {
@@ -824,9 +824,9 @@ namespace Torvanor.ManageTool
                 }
 
                 #region Private Command post-processor
-                if (d != null)// Private command
+                if (OnExecuteATCommand != null)// Private command
                 {
-                    d(atLastCommand, cstatus);
+                    OnExecuteATCommand(atLastCommand, cstatus);
                 }
                 #endregion
 
