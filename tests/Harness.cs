@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Torvanor.ManageTool.Tests
+{
+    /// <summary>
+    /// Shared test helpers: builds MainForm as Program.Main does (start-up dialogs off), reaches
+    /// private members by reflection, and closes the modal boxes that a call opens.
+    /// </summary>
+    static class Harness
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static MainForm NewMainForm()
+        {
+            Program.bAutoShowConnectionSetting = false;
+            Program.bAutoShowQuickSettingWizard = false;
+            MainForm form = new MainForm();
+            Program.mainForm = form;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            Type type = target as Type ?? target.GetType();
+            try
+            {
+                return type.GetMethod(method, All).Invoke(target is Type ? null : target, args);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        public static T Get<T>(object target, string field)
+        {
+            return (T)target.GetType().GetField(field, All).GetValue(target);
+        }
+
+        public static void Set(object target, string field, object value)
+        {
+            target.GetType().GetField(field, All).SetValue(target, value);
+        }
+
+        /// <summary>
+        /// Runs the action and closes every modal form it opens, returning their texts in order.
+        /// </summary>
+        public static List<string> ClosingModals(Action action)
+        {
+            List<string> shown = new List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form open in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    if (open.Modal)
+                    {
+                        shown.Add(open.Text + "|" + TextOf(open));
+                        open.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return shown;
+        }
+
+        static IEnumerable<Form> Cast(this FormCollection forms)
+        {
+            foreach (Form form in forms)
+            {
+                yield return form;
+            }
+        }
+
+        /// <summary>
+        /// All label and text box texts of a form, joined, so a test can check a box's message.
+        /// </summary>
+        public static string TextOf(Control control)
+        {
+            string text = "";
+            foreach (Control child in control.Controls)
+            {
+                if (child is Label || child is TextBox)
+                {
+                    text += child.Text + "\n";
+                }
+                text += TextOf(child);
+            }
+            return text;
+        }
+    }
+}
