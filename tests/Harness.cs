@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
+
+// The tests share Program's statics and the open forms, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Torvanor.ManageTool.Tests
 {
@@ -17,6 +21,7 @@ namespace Torvanor.ManageTool.Tests
         {
             Program.bAutoShowConnectionSetting = false;
             Program.bAutoShowQuickSettingWizard = false;
+            Program.strCurrentLogFilePath = Environment.CurrentDirectory + @"\" + Program.SOFTWARE_NAME + @" Systemfile.txt";
             MainForm form = new MainForm();
             Program.mainForm = form;
             form.Show();

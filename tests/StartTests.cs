@@ -48,7 +48,7 @@ namespace Torvanor.ManageTool.Tests
                     }
                     opened.Add(head);
                 }
-                Assert.Superset(opened, new HashSet<string>(Heads));
+                Assert.Superset(new HashSet<string>(Heads), opened);
             }
             finally
             {
