@@ -353,18 +353,7 @@ namespace Torvanor.ManageTool
                     AddBatchCommand(geoItem.ToString(), strHead);
                 }
             }
-            // Subscribed only when something was queued, so that an empty batch cannot be ended
-            // by an unrelated command.
-            if (dicCommands.Count > 0)
-            {
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
-                OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand3);
-                TSSB_RealAll.Enabled = false;
-                TSSB_ExecuteAll.Enabled = false;
-                btnExecuteCmd.Enabled = false;
-                bBATExecuting = true;
-                iTotalExecutiveCommandCounter = dicCommands.Count;
-            }
+            StartBatch(MainForm_OnExecuteATCommand3, true);
         }
 
         /// <summary>
@@ -380,11 +369,34 @@ namespace Torvanor.ManageTool
         }
 
         /// <summary>
-        /// Completion handler for the GTGEO batch, with the same counting rules as the read all
-        /// and write all handlers: commands left in dicCommands at the end are the ones that
-        /// failed.
+        /// Starts a batch of the commands queued in dicCommands, settled by handler. Subscribed
+        /// only when something was queued, so that an empty batch cannot be ended by an unrelated
+        /// command.
         /// </summary>
-        private void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
+        private void StartBatch(UpdateATCommand handler, bool bDisableExecute)
+        {
+            if (dicCommands.Count == 0)
+            {
+                return;
+            }
+            OnExecuteATCommand -= handler;
+            OnExecuteATCommand += handler;
+            TSSB_RealAll.Enabled = false;
+            TSSB_ExecuteAll.Enabled = false;
+            if (bDisableExecute)
+            {
+                btnExecuteCmd.Enabled = false;
+            }
+            bBATExecuting = true;
+            iTotalExecutiveCommandCounter = dicCommands.Count;
+        }
+
+        /// <summary>
+        /// Counts one settled command of a batch, with the same rules as the read all and write
+        /// all handlers: once all are in, the buttons come back, handler is unsubscribed and the
+        /// summary names the commands left in dicCommands, the ones that failed.
+        /// </summary>
+        private void SettleBatchCommand(ATCommand atc, CommandStatus bSuccess, UpdateATCommand handler, string strBatch)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != default(CommandStatus))
             {
@@ -402,16 +414,24 @@ namespace Torvanor.ManageTool
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
+                OnExecuteATCommand -= handler;
                 if (dicCommands.Count == 0)
                 {
-                    new GVMessageBox("Write all geo-fence settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();
+                    new GVMessageBox(string.Format("{0} successfully.", strBatch), Program.SOFTWARE_NAME, true).ShowDialog();
                 }
                 else
                 {
-                    new GVMessageBox(string.Format("Write geo-fence settings failed, there are {0} incomplete commands.\r\nFor details, please check Operation Log.", dicCommands.Count), Program.SOFTWARE_NAME, false).ShowDialog();
+                    new GVMessageBox(string.Format("{0} failed, there are {1} incomplete commands.\r\nFor details, please check Operation Log.", strBatch, dicCommands.Count), Program.SOFTWARE_NAME, false).ShowDialog();
                 }
             }
+        }
+
+        /// <summary>
+        /// Completion handler for the GTGEO batch.
+        /// </summary>
+        private void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
+        {
+            SettleBatchCommand(atc, bSuccess, MainForm_OnExecuteATCommand3, "Write geo-fence settings");
         }
 
         /// <summary>
@@ -470,19 +490,7 @@ namespace Torvanor.ManageTool
                     dicCommands.Add(strATID, "Open SlowClock");
                 }
             }
-            if (dicCommands.Count > 0)
-            {
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
-                OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand2);
-                TSSB_RealAll.Enabled = false;
-                TSSB_ExecuteAll.Enabled = false;
-                if (TC_MainLayout.SelectedTab.Text == "GTGEO" || TC_MainLayout.SelectedTab.Text == "GTIOB")
-                {
-                    btnExecuteCmd.Enabled = false;
-                }
-                bBATExecuting = true;
-                iTotalExecutiveCommandCounter = dicCommands.Count;
-            }
+            StartBatch(MainForm_OnExecuteATCommand2, TC_MainLayout.SelectedTab.Text == "GTGEO" || TC_MainLayout.SelectedTab.Text == "GTIOB");
         }
         #endregion
     }

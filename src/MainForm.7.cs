@@ -39,58 +39,19 @@ namespace Torvanor.ManageTool
                 return;
             }
             dicCommands.Clear();
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand4);
             foreach (string item in strHeads)
             {
-                string strATID = ExecuteCmd(dicCommandList[item], "Write " + item, CommandType.SingleCommand);
-                if (strATID != "")
-                {
-                    dicCommands.Add(strATID, item);
-                }
+                AddBatchCommand(dicCommandList[item], item);
             }
-            if (dicCommands.Count > 0)
-            {
-                TSSB_RealAll.Enabled = false;
-                TSSB_ExecuteAll.Enabled = false;
-                btnExecuteCmd.Enabled = false;
-                bBATExecuting = true;
-                iTotalExecutiveCommandCounter = dicCommands.Count;
-            }
+            StartBatch(MainForm_OnExecuteATCommand4, true);
         }
 
         /// <summary>
-        /// Completion handler for the wizard's batch, with the same counting rules as the write
-        /// all handler: commands left in dicCommands at the end are the ones that failed.
+        /// Completion handler for the wizard's batch.
         /// </summary>
         private void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
         {
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != default(CommandStatus))
-            {
-                iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
-                {
-                    dicCommands.Remove(atc.ID.ToString());
-                }
-            }
-            if (iExecutiveCommandCounter == iTotalExecutiveCommandCounter)
-            {
-                TSSB_ExecuteAll.Enabled = true;
-                TSSB_RealAll.Enabled = true;
-                btnExecuteCmd.Enabled = true;
-                iExecutiveCommandCounter = 0;
-                bBATExecuting = false;
-                iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
-                if (dicCommands.Count == 0)
-                {
-                    new GVMessageBox("Quick setting is written successfully.", Program.SOFTWARE_NAME, true).ShowDialog();
-                }
-                else
-                {
-                    new GVMessageBox(string.Format("Quick setting failed, there are {0} incomplete commands.\r\nFor details, please check Operation Log.", dicCommands.Count), Program.SOFTWARE_NAME, false).ShowDialog();
-                }
-            }
+            SettleBatchCommand(atc, bSuccess, MainForm_OnExecuteATCommand4, "Write quick settings");
         }
         #endregion
     }

@@ -267,7 +267,7 @@ namespace Torvanor.ManageTool.Tests
         [Theory]
         [InlineData("MainForm_OnExecuteATCommand", "Read all settings successfully.", "Read all settings failed, there are 2 incomplete commands.")]
         [InlineData("MainForm_OnExecuteATCommand2", "Write all settings successfully.", "Write all settings failed, there are 2 incomplete commands.")]
-        [InlineData("MainForm_OnExecuteATCommand3", "Write all geo-fence settings successfully.", "Write geo-fence settings failed, there are 2 incomplete commands.")]
+        [InlineData("MainForm_OnExecuteATCommand3", "Write geo-fence settings successfully.", "Write geo-fence settings failed, there are 2 incomplete commands.")]
         public void BatchHandlerCountsItsCommandsAndReportsTheFailures(string handler, string success, string failure)
         {
             MainForm form = Harness.NewMainForm();
