@@ -38,8 +38,6 @@ namespace BSE.Windows.Forms
             set { m_PreText = value; Invalidate(); }
         }
 
-        public Image Image { get; set; }
-
         public override string Text
         {
             get { return base.Text; }
@@ -51,14 +49,8 @@ namespace BSE.Windows.Forms
             base.OnPaint(e);
             Rectangle caption = new Rectangle(0, 0, Width, CaptionHeight);
             e.Graphics.FillRectangle(SystemBrushes.ActiveCaption, caption);
-            int x = 4;
-            if (Image != null)
-            {
-                e.Graphics.DrawImage(Image, x, 4, 16, 16);
-                x += 20;
-            }
-            string caption_text = string.IsNullOrEmpty(m_PreText) ? Text : m_PreText + " " + Text;
-            TextRenderer.DrawText(e.Graphics, caption_text, Font, new Rectangle(x, 0, Width - x, CaptionHeight),
+            string strCaption = string.IsNullOrEmpty(m_PreText) ? Text : m_PreText + " " + Text;
+            TextRenderer.DrawText(e.Graphics, strCaption, Font, new Rectangle(4, 0, Width - 4, CaptionHeight),
                 SystemColors.ActiveCaptionText, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
         }
     }
