@@ -53,9 +53,10 @@ namespace Torvanor.ManageTool.Tests
         }
 
         /// <summary>
-        /// Runs the action and closes every modal form it opens, returning their texts in order.
+        /// Runs the action and closes every modal form it opens, returning their texts in order;
+        /// a file dialog is answered with fileName when one is given.
         /// </summary>
-        public static List<string> ClosingModals(Action action)
+        public static List<string> ClosingModals(Action action, string fileName = null)
         {
             List<string> shown = new List<string>();
             Timer timer = new Timer();
@@ -67,7 +68,16 @@ namespace Torvanor.ManageTool.Tests
                     if (open.Modal)
                     {
                         shown.Add(open.Text + "|" + TextOf(open));
-                        open.Close();
+                        ComboBox name = FileNameBox(open);
+                        if (name != null && fileName != null)
+                        {
+                            name.Text = fileName;
+                            ((Button)open.AcceptButton).PerformClick();
+                        }
+                        else
+                        {
+                            open.Close();
+                        }
                     }
                 }
             };
@@ -82,6 +92,21 @@ namespace Torvanor.ManageTool.Tests
                 timer.Dispose();
             }
             return shown;
+        }
+
+        /// <summary>
+        /// The file name box of Mono's file dialog form (the editable combo box), or null.
+        /// </summary>
+        static ComboBox FileNameBox(Form form)
+        {
+            foreach (Control child in form.Controls)
+            {
+                if (child is ComboBox && ((ComboBox)child).DropDownStyle == ComboBoxStyle.DropDown && form.GetType().FullName.Contains("CommonDialog"))
+                {
+                    return (ComboBox)child;
+                }
+            }
+            return null;
         }
 
         static IEnumerable<Form> Cast(this FormCollection forms)
