@@ -26,6 +26,8 @@ namespace Torvanor.ManageTool
             this.Text = caption;
             this.LB_Message.Text = text;
             this.PB_Icon.Image = (bSuccess ? SystemIcons.Information : SystemIcons.Error).ToBitmap();
+            // A question is answered Yes or No only, so it has no close box.
+            this.ControlBox = bOKOnly;
             if (bOKOnly)
             {
                 this.btnNo.Visible = false;

@@ -37,12 +37,12 @@ namespace Torvanor.ManageTool
                     if (Program.bEnableSlowClockControl && atLastCommand.Status == CommandStatus.Executing) //support slow clock mode, continue to read version and command status
                     {
                         if (atLastCommand.Step == CommandStep.ReadVersion)
-                            SendData(atLastCommand.Command[0]);
+                            SendData(atLastCommand.Command[(int)atLastCommand.Step]);
                         else if (atLastCommand.Step == CommandStep.ExecuteCommand)
                         {
                             if (atLastCommand.Type == CommandType.SingleCommand)
                                 SendData(atLastCommand.SingleCommand);
-                            else SendData(atLastCommand.Command[3]);
+                            else SendData(atLastCommand.Command[(int)atLastCommand.Step]);
                         }
                     }
                     iCommandTimeout--;
@@ -70,10 +70,11 @@ namespace Torvanor.ManageTool
             SENDDATA_RESULT result = SENDDATA_RESULT.FALSE;
             if (atc.Type == CommandType.ComplexCommand)
             {
-                // In slow clock mode Command[0] goes first and Step is left as it is; otherwise
-                // Command[0] is skipped and sending starts at Command[1].
+                // In slow clock mode Command[0] goes first; otherwise Command[0] is skipped and
+                // sending starts at Command[1].
                 if (Program.bEnableSlowClockControl)
                 {
+                    atc.Step = CommandStep.StopSlowClock;
                     result = SendData(atc.Command[0]);
                 }
                 else
@@ -215,10 +216,9 @@ namespace Torvanor.ManageTool
                     for (int i = 0; i < lvic.Count; i++)
                     {
                         ATCommand atc = lvic[i].Tag as ATCommand;
-                        // Tab-separated row in header order; only Command[1] is exported as the
-                        // command text.
+                        // Tab-separated row in header order; the command is the one that was sent.
                         sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", 
-                        atc.ID, atc.Text, atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                        atc.ID, atc.Text, atc.Type == CommandType.SingleCommand ? atc.SingleCommand : atc.Command[5], atc.Status, atc.Result, atc.SendTime));
                     }
                 }
                 else
@@ -230,7 +230,7 @@ namespace Torvanor.ManageTool
                     {
                         ATCommand atc = slvic[i].Tag as ATCommand;
                         sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}",
-                        atc.ID, atc.Text, atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                        atc.ID, atc.Text, atc.Type == CommandType.SingleCommand ? atc.SingleCommand : atc.Command[5], atc.Status, atc.Result, atc.SendTime));
                     }
                 }
 

@@ -116,7 +116,7 @@ namespace Torvanor.ManageTool
                 string GTWLT_PARAMETER_ = "";
 
                 // These are the same per-slot suffixed attributes as GTGEO. An empty whitelist
-                // slot is written with id 0, an empty number and mode 0.
+                // slot is written with its index as the id, an empty number and mode 0.
                 for (int iter = 0; iter < READDATA_GTWLT_White_Call_List.Length; iter++)
                 {
                     READDATA_GTWLT_White_Call WhiteCall = READDATA_GTWLT_White_Call_List[iter];
@@ -126,7 +126,7 @@ namespace Torvanor.ManageTool
                     }
                     else
                     {
-                        GTWLT_PARAMETER_ += string.Format(" WhiteCallId{0}=\"{1}\" PhoneNumber{0}=\"{2}\" Mode{0}=\"{3}\" ", iter, 0, "", 0);
+                        GTWLT_PARAMETER_ += string.Format(" WhiteCallId{0}=\"{1}\" PhoneNumber{0}=\"{2}\" Mode{0}=\"{3}\" ", iter, iter, "", 0);
 
                     }
 

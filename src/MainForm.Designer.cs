@@ -259,6 +259,9 @@ namespace Torvanor.ManageTool
 
             FastSettingGuide frm = new FastSettingGuide();
             frm.ShowDialog();
+            // OpenComPort left the connect-time steps to the start-up wizard.
+            if (bStartup)
+                InitOpenComPort();
         }
 
         //Dispose current com port
@@ -793,7 +796,7 @@ namespace Torvanor.ManageTool
                 //Show tips
                 if (!Properties.Settings.Default.HiddenPromptAfterFinished)
                 {
-                    if ((OnExecuteATCommand == null) && atLastCommand.Command[6].Equals("AT") == false && atLastCommand.Text.Equals("Private Command") == false && atLastCommand.bReExecute == false)
+                    if ((OnExecuteATCommand == null) && atLastCommand.Command[5].Equals("AT") == false && atLastCommand.Text.Equals("Private Command") == false && atLastCommand.bReExecute == false)
                     {
                         switch (cstatus)
                         {

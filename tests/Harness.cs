@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Ports;
 using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Xunit;
 
@@ -50,6 +53,34 @@ namespace Torvanor.ManageTool.Tests
         public static void Set(object target, string field, object value)
         {
             target.GetType().GetField(field, All).SetValue(target, value);
+        }
+
+        /// <summary>
+        /// Puts an open port on the form whose written lines go to the returned file: Mono's
+        /// serial stream is pointed at the file, since Mono cannot open a port here. Neither is
+        /// finalized, so the file's descriptor is closed with the file alone.
+        /// </summary>
+        public static FileStream OpenWirePort(MainForm form)
+        {
+            FileStream wire = new FileStream(Path.GetTempFileName(), FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite, 4096, FileOptions.DeleteOnClose);
+            object stream = FormatterServices.GetUninitializedObject(typeof(SerialPort).Assembly.GetType("System.IO.Ports.SerialPortStream"));
+            Set(stream, "fd", (int)wire.SafeFileHandle.DangerousGetHandle());
+            SerialPort port = new SerialPort("wire");
+            port.NewLine = "\r";
+            Set(port, "stream", stream);
+            Set(port, "is_open", true);
+            Set(form, "spCOM", port);
+            GC.SuppressFinalize(stream);
+            GC.SuppressFinalize(port);
+            return wire;
+        }
+
+        /// <summary>
+        /// The lines written to the wire port so far.
+        /// </summary>
+        public static string[] WireLines(FileStream wire)
+        {
+            return File.ReadAllText(wire.Name).Split(new char[] { '\r' }, StringSplitOptions.RemoveEmptyEntries);
         }
 
         /// <summary>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -258,6 +259,49 @@ namespace Torvanor.ManageTool.Tests
             finally
             {
                 form.Dispose();
+            }
+        }
+
+        // Slow clock mode: each tick sends the current step's command again until its reply, and
+        // a command re-executed from the operation log starts again at its first step.
+        [Fact]
+        public void SlowClockModeRepeatsTheCurrentStepAndReExecutesFromTheFirst()
+        {
+            MainForm form = Harness.NewMainForm();
+            bool slowClock = Program.bEnableSlowClockControl;
+            FileStream wire = Harness.OpenWirePort(form);
+            try
+            {
+                Program.bEnableSlowClockControl = true;
+                form.ExecuteCmd("AT+GTSRI=" + Program.strPassword + ",0,,,,,0,,FFFF", "Write GTSRI", CommandType.ComplexCommand);
+                Harness.Call(form, "TIMER_SendMessage_Tick", null, EventArgs.Empty);
+                ATCommand atc = Harness.Get<ATCommand>(form, "atLastCommand");
+                Harness.ClosingModals(delegate
+                {
+                    for (CommandStep step = CommandStep.StopSlowClock; step <= CommandStep.OpenSlowClock; step++)
+                    {
+                        if (step == CommandStep.ReadVersion || step == CommandStep.ExecuteCommand)
+                        {
+                            Harness.Call(form, "TIMER_SendMessage_Tick", null, EventArgs.Empty);
+                        }
+                        Harness.Call(form, "UpdateExecutiveStatusInner", "OK", CommandStatus.OK, "");
+                    }
+                });
+                Assert.Equal(CommandStatus.OK, atc.Status);
+                Assert.Equal(new string[] { "AT+ESLP=0", "ATI", "ATI", "AT+EGMR=0,7", "AT+MCUCMD=1", "AT+QFCT=30", atc.Command[5], atc.Command[5], "AT+ESLP=1" },
+                    Harness.WireLines(wire));
+
+                Harness.Get<ListView>(form, "LV_ATLog").Items[0].Selected = true;
+                Harness.Call(form, "TSMI_ReExecute_Click", null, EventArgs.Empty);
+                Harness.Call(form, "TIMER_SendMessage_Tick", null, EventArgs.Empty);
+                Assert.Equal(CommandStep.StopSlowClock, atc.Step);
+                Assert.Equal(CommandStatus.Executing, atc.Status);
+            }
+            finally
+            {
+                Program.bEnableSlowClockControl = slowClock;
+                form.Dispose();
+                wire.Dispose();
             }
         }
 

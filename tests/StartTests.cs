@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -53,6 +55,40 @@ namespace Torvanor.ManageTool.Tests
             finally
             {
                 form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void StartupWizardIsFollowedByTheConnectTimeRead()
+        {
+            MainForm form = Harness.NewMainForm();
+            FileStream wire = Harness.OpenWirePort(form);
+            try
+            {
+                Program.bAutoShowQuickSettingWizard = true;
+                List<string> shown = Harness.ClosingModals(() => Harness.Call(form, "MainForm_Shown", null, EventArgs.Empty));
+                Assert.Single(shown);
+                Assert.StartsWith("Quick Setting Wizard|", shown[0]);
+                Assert.Equal("Read IMEI & Version", Harness.Get<Queue<ATCommand>>(form, "Queue_ATCs").Peek().Text);
+
+                // That read goes through its five steps and settles without a box.
+                Harness.Call(form, "TIMER_SendMessage_Tick", null, EventArgs.Empty);
+                ATCommand read = Harness.Get<ATCommand>(form, "atLastCommand");
+                shown = Harness.ClosingModals(delegate
+                {
+                    for (int i = 0; i < 5; i++)
+                    {
+                        Harness.Call(form, "UpdateExecutiveStatusInner", "OK", CommandStatus.OK, "");
+                    }
+                });
+                Assert.Equal(CommandStatus.OK, read.Status);
+                Assert.Empty(shown);
+            }
+            finally
+            {
+                Program.bAutoShowQuickSettingWizard = false;
+                form.Dispose();
+                wire.Dispose();
             }
         }
 

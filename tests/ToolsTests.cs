@@ -59,6 +59,10 @@ namespace Torvanor.ManageTool.Tests
                 Assert.True(mode.GetItemChecked(2));
                 Assert.Equal(0, geofence.SelectedIndex);
                 Assert.Equal(450, radius.Value);
+                // An empty white list slot comes back as itself.
+                ComboBox whiteCallId = Harness.Get<ComboBox>(form, "CB_WhiteCallId_GB_GTWLT_GeoFenceSetting");
+                whiteCallId.SelectedIndex = 1;
+                Assert.Equal(1, whiteCallId.SelectedIndex);
             }
             finally
             {
@@ -75,11 +79,11 @@ namespace Torvanor.ManageTool.Tests
             {
                 ListView log = Harness.Get<ListView>(form, "LV_ATLog");
                 Queue<ATCommand> queue = Harness.Get<Queue<ATCommand>>(form, "Queue_ATCs");
-                // Two commands, queued with their rows as ExecuteCmd does; the timer takes each
-                // into the log (no port here, so nothing is sent).
+                // A single and a complex command, queued with their rows as ExecuteCmd does; the
+                // timer takes each into the log (no port here, so nothing is sent).
                 for (int i = 0; i < 2; i++)
                 {
-                    ATCommand atc = new ATCommand("AT+GTSOS=" + Program.strPassword + ",1,0,11" + i + ",FFFF", "Write GTSOS", CommandType.SingleCommand);
+                    ATCommand atc = new ATCommand("AT+GTSOS=" + Program.strPassword + ",1,0,11" + i + ",FFFF", "Write GTSOS", i == 0 ? CommandType.SingleCommand : CommandType.ComplexCommand);
                     ListViewItem row = new ListViewItem(new string[] { atc.ID.ToString(), atc.Text, atc.SendTime, atc.Result });
                     row.Tag = atc;
                     atc.Obj = row;
@@ -98,7 +102,10 @@ namespace Torvanor.ManageTool.Tests
 
                 List<string> shown = Harness.ClosingModals(() => Harness.Call(form, "TSMI_ExportAll_Click", null, EventArgs.Empty), file);
                 Assert.Contains("Export successfully, total is 2 commands", shown[shown.Count - 1]);
-                Assert.Equal(3, File.ReadAllLines(file).Length);
+                string[] rows = File.ReadAllLines(file);
+                Assert.Equal(3, rows.Length);
+                Assert.Contains("\tAT+GTSOS=" + Program.strPassword + ",1,0,110,", rows[1]);
+                Assert.Contains("\tAT+GTSOS=" + Program.strPassword + ",1,0,111,", rows[2]);
 
                 // The command still in flight (the second) leaves the log with the queue.
                 Harness.Call(form, "TSMI_ClearQueue_Click", null, EventArgs.Empty);
