@@ -157,10 +157,16 @@ namespace Torvanor.ManageTool
             {
                 // The shadow text is drawn one pixel down and right of the caption, before it, so
                 // the caption sits on top.
-                g.DrawString(Caption, this.Font, new SolidBrush(CaptionShadowColor), 19, 5);
+                using (SolidBrush brShadow = new SolidBrush(CaptionShadowColor))
+                {
+                    g.DrawString(Caption, this.Font, brShadow, 19, 5);
+                }
             }
 
-            g.DrawString(Caption, this.Font, new SolidBrush(CaptionColor), 18, 4);
+            using (SolidBrush brCaption = new SolidBrush(CaptionColor))
+            {
+                g.DrawString(Caption, this.Font, brCaption, 18, 4);
+            }
 
             using (Pen p1 = new Pen(Color.White, 3))
             {

@@ -208,33 +208,40 @@ namespace Torvanor.ManageTool
                 // Overwrites any existing file; Encoding.UTF8 writes a byte order mark.
                 StreamWriter sw = new StreamWriter(sfd.FileName, false, Encoding.UTF8);
                 int iTotal = 0;
-                if (bAll)
+                // The file is closed even when a row fails to write.
+                try
                 {
-                    ListView.ListViewItemCollection lvic = LV_ATLog.Items;
-                    iTotal = lvic.Count;
-                    sw.WriteLine("ID\tText\tCommand\tStatus\tResult\tDateTime");
-                    for (int i = 0; i < lvic.Count; i++)
+                    if (bAll)
                     {
-                        ATCommand atc = lvic[i].Tag as ATCommand;
-                        // Tab-separated row in header order; the command is the one that was sent.
-                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", 
-                        atc.ID, atc.Text, atc.Type == CommandType.SingleCommand ? atc.SingleCommand : atc.Command[5], atc.Status, atc.Result, atc.SendTime));
+                        ListView.ListViewItemCollection lvic = LV_ATLog.Items;
+                        iTotal = lvic.Count;
+                        sw.WriteLine("ID\tText\tCommand\tStatus\tResult\tDateTime");
+                        for (int i = 0; i < lvic.Count; i++)
+                        {
+                            ATCommand atc = lvic[i].Tag as ATCommand;
+                            // Tab-separated row in header order; the command is the one that was
+                            // sent.
+                            sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", 
+                            atc.ID, atc.Text, atc.Type == CommandType.SingleCommand ? atc.SingleCommand : atc.Command[5], atc.Status, atc.Result, atc.SendTime));
+                        }
+                    }
+                    else
+                    {
+                        ListView.SelectedListViewItemCollection slvic = LV_ATLog.SelectedItems;
+                        iTotal = slvic.Count;
+                        sw.WriteLine("ID\tText\tCommand\tStatus\tResult\tDateTime");
+                        for (int i = 0; i < slvic.Count; i++)
+                        {
+                            ATCommand atc = slvic[i].Tag as ATCommand;
+                            sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}",
+                            atc.ID, atc.Text, atc.Type == CommandType.SingleCommand ? atc.SingleCommand : atc.Command[5], atc.Status, atc.Result, atc.SendTime));
+                        }
                     }
                 }
-                else
+                finally
                 {
-                    ListView.SelectedListViewItemCollection slvic = LV_ATLog.SelectedItems;
-                    iTotal = slvic.Count;
-                    sw.WriteLine("ID\tText\tCommand\tStatus\tResult\tDateTime");
-                    for (int i = 0; i < slvic.Count; i++)
-                    {
-                        ATCommand atc = slvic[i].Tag as ATCommand;
-                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}",
-                        atc.ID, atc.Text, atc.Type == CommandType.SingleCommand ? atc.SingleCommand : atc.Command[5], atc.Status, atc.Result, atc.SendTime));
-                    }
+                    sw.Close();
                 }
-
-                sw.Close();
 
                 new GVMessageBox(string.Format("Export successfully, total is {0} commands", iTotal),
                 Program.SOFTWARE_NAME, true).ShowDialog();

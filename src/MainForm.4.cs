@@ -5,6 +5,7 @@ namespace Torvanor.ManageTool
     using System.IO;
     using System.IO.Ports;
     using System.Management;
+    using System.Security;
     using System.Text;
     using System.Windows.Forms;
 
@@ -28,20 +29,20 @@ namespace Torvanor.ManageTool
                 // overwrites any existing file rather than appending to it.
                 StreamWriter sw = new StreamWriter(dlgSave.FileName, false, Encoding.UTF8);
                 sw.WriteLine(@"<?xml version=""1.0"" encoding=""utf-8""?>");
-                // Attribute values are inserted as typed, without XML escaping. A quote, "&" or
-                // "<" in the password or any text box will produce malformed XML.
+                // The password and text box values are XML-escaped, so a quote, "&" or "<" in
+                // them loads back as typed.
                 sw.WriteLine(string.Format(@"<Commands Password=""{0}"" SoftwareName=""{1}"" SoftwareVer=""{2}"" FirmwareSubVersion=""{3}"" DeviceSubVersion=""{4}"" DeviceAVer=""{5}"" DeviceVVer=""{6}"" DeviceIMEI=""{7}"" McuVersion=""{8}"" HardwareVersion=""{9}"">",
-                    Program.strPassword, Program.SOFTWARE_NAME, Program.SOFTWARE_VER, Program.FIRMWARE_SubVersion, Program.Device_SubVersion, Program.Device_AVer, Program.Device_VVer, Program.Device_IMEI, Program.SOFTWARE_MCURVer, Program.SOFTWARE_HWVer));
+                    SecurityElement.Escape(Program.strPassword), Program.SOFTWARE_NAME, Program.SOFTWARE_VER, Program.FIRMWARE_SubVersion, Program.Device_SubVersion, Program.Device_AVer, Program.Device_VVer, Program.Device_IMEI, Program.SOFTWARE_MCURVer, Program.SOFTWARE_HWVer));
 
                 sw.WriteLine(string.Format(@"<Command Type=""GTSRI"" ReportMode=""{0}"" APN=""{1}"" APNUserName=""{2}"" APNUserPassword=""{3}"" MainServerIP=""{4}"" MainServerPort=""{5}"" MainSMSGateway=""{6}"" />",
-                    CB_ReportMode_GB_GTSRI_BasicSetting.SelectedIndex, TB_APN_GB_GTSRI_BackendServerSetting.Text, TB_APNUserName_GB_GTSRI_BackendServerSetting.Text, TB_APNUserPassword_GB_GTSRI_BackendServerSetting.Text,
-                    TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text, NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Value, TB_MainSMSGateWay_GB_GTSRI_BackendServerSetting.Text));
+                    CB_ReportMode_GB_GTSRI_BasicSetting.SelectedIndex, SecurityElement.Escape(TB_APN_GB_GTSRI_BackendServerSetting.Text), SecurityElement.Escape(TB_APNUserName_GB_GTSRI_BackendServerSetting.Text), SecurityElement.Escape(TB_APNUserPassword_GB_GTSRI_BackendServerSetting.Text),
+                    SecurityElement.Escape(TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text), NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Value, SecurityElement.Escape(TB_MainSMSGateWay_GB_GTSRI_BackendServerSetting.Text)));
 
                 sw.WriteLine(string.Format(@"<Command Type=""GTBEI"" LocationByCall=""{0}"" SpeedAlarm=""{1}"" InfoReport=""{2}"" HeartbeatInterval=""{3}"" Switch=""{4}"" SecondServerIP=""{5}"" SecondServerPort=""{6}"" AGPSMode=""{7}"" SACKEnable=""{8}"" SIMContactEnable=""{9}"" />", 
-                    CB_LocationByCall_GB_GTBEI_MainSettings.SelectedIndex, NUD_SpeedAlarm_GB_GTBEI_MainSettings.Value, NUD_InfoReport_GB_GTBEI_MainSettings.Value, NUD_HeartbeatInterval_GB_GTBEI_MainSettings.Value, CB_Switch_GB_GTBEI_MainSettings.Checked ? 1 : 0, TB_SecondServerIP_GB_GTBEI_SecondServerSettings.Text, NUD_SecondServerPort_GB_GTBEI_SecondServerSettings.Value, CB_AGPSMode_GB_GTBEI_OtherSettings.SelectedIndex, CB_SACKEnable_GB_GTBEI_OtherSettings.Checked ? 1 : 0, CB_SIMContactEnable_GB_GTBEI_OtherSettings.Checked ? 1 : 0));
+                    CB_LocationByCall_GB_GTBEI_MainSettings.SelectedIndex, NUD_SpeedAlarm_GB_GTBEI_MainSettings.Value, NUD_InfoReport_GB_GTBEI_MainSettings.Value, NUD_HeartbeatInterval_GB_GTBEI_MainSettings.Value, CB_Switch_GB_GTBEI_MainSettings.Checked ? 1 : 0, SecurityElement.Escape(TB_SecondServerIP_GB_GTBEI_SecondServerSettings.Text), NUD_SecondServerPort_GB_GTBEI_SecondServerSettings.Value, CB_AGPSMode_GB_GTBEI_OtherSettings.SelectedIndex, CB_SACKEnable_GB_GTBEI_OtherSettings.Checked ? 1 : 0, CB_SIMContactEnable_GB_GTBEI_OtherSettings.Checked ? 1 : 0));
 
                 sw.WriteLine(string.Format(@"<Command Type=""GTTRI"" BeginTime=""{0}"" EndTime=""{1}"" SendInterval=""{2}"" FixInterval=""{3}"" MovementDetectMode=""{4}"" MovementSpeed=""{5}"" MovementDistance=""{6}"" MovementSendNumber=""{7}"" />", 
-                    TB_BeginTime_GB_GTTRI_BasicSettings.Text, TB_EndTime_GB_GTTRI_BasicSettings.Text, NUD_SendInterval_GB_GTTRI_BasicSettings.Value, NUD_FixInterval_GB_GTTRI_BasicSettings.Value, CB_MovementDatectMode_GB_GTTRI_BasicSettings.Checked ? 1 : 0, NUD_MovementSpeed_GB_GTTRI_BasicSettings.Value, NUD_MovementDistance_GB_GTTRI_BasicSettings.Value, NUD_MovementSendNumber_GB_GTTRI_BasicSettings.Value));
+                    SecurityElement.Escape(TB_BeginTime_GB_GTTRI_BasicSettings.Text), SecurityElement.Escape(TB_EndTime_GB_GTTRI_BasicSettings.Text), NUD_SendInterval_GB_GTTRI_BasicSettings.Value, NUD_FixInterval_GB_GTTRI_BasicSettings.Value, CB_MovementDatectMode_GB_GTTRI_BasicSettings.Checked ? 1 : 0, NUD_MovementSpeed_GB_GTTRI_BasicSettings.Value, NUD_MovementDistance_GB_GTTRI_BasicSettings.Value, NUD_MovementSendNumber_GB_GTTRI_BasicSettings.Value));
 
                 // The button ID is stored 1-based, so the first combo entry is saved as 1, not 0.
                 sw.WriteLine(string.Format(@"<Command Type=""GTPBA"" ButtonID=""{0}"" Mode=""{1}"" SendLastPosition=""{2}"" />",
@@ -58,17 +59,17 @@ namespace Torvanor.ManageTool
                         setGTMSA |= 1 << iter;
                     }
                 }
-                sw.WriteLine(string.Format(@"<Command Type=""GTMSA"" Mode=""{0}"" SendLastPosition=""{1}"" Sensitivity=""{2}"" AlarmTimeout=""{3}"" FallingCall=""{4}"" />", setGTMSA.ToString("X"), CB_SendLastPosition_GB_GTMSA_BasicSettings.Checked ? 1 : 0, NUD_Sensitivity_GB_GTMSA_BasicSettings.Value, NUD_AlarmTimeout_GB_GTMSA_BasicSettings.Value, TB_FallingCall_GB_GTMSA_BasicSettings.Text));
+                sw.WriteLine(string.Format(@"<Command Type=""GTMSA"" Mode=""{0}"" SendLastPosition=""{1}"" Sensitivity=""{2}"" AlarmTimeout=""{3}"" FallingCall=""{4}"" />", setGTMSA.ToString("X"), CB_SendLastPosition_GB_GTMSA_BasicSettings.Checked ? 1 : 0, NUD_Sensitivity_GB_GTMSA_BasicSettings.Value, NUD_AlarmTimeout_GB_GTMSA_BasicSettings.Value, SecurityElement.Escape(TB_FallingCall_GB_GTMSA_BasicSettings.Text)));
 
 
                 // The {2} placeholder is always filled with an empty string, so the attribute is
                 // written as plain "Name".
-                sw.WriteLine(string.Format(@"<Command Type=""GTPHB"" Operation=""{0}"" RecordIndex=""{1}"" {2}Name=""{3}"" PhoneNumber=""{4}"" />", CB_Operation_GB_GTPHB_MainSettings.SelectedIndex, NUD_RecordIndex_GB_GTPHB_MainSettings.Value, "", TB_Name_GB_GTPHB_MainSettings.Text, TB_PhoneNumber_GB_GTPHB_MainSettings.Text));
+                sw.WriteLine(string.Format(@"<Command Type=""GTPHB"" Operation=""{0}"" RecordIndex=""{1}"" {2}Name=""{3}"" PhoneNumber=""{4}"" />", CB_Operation_GB_GTPHB_MainSettings.SelectedIndex, NUD_RecordIndex_GB_GTPHB_MainSettings.Value, "", SecurityElement.Escape(TB_Name_GB_GTPHB_MainSettings.Text), SecurityElement.Escape(TB_PhoneNumber_GB_GTPHB_MainSettings.Text)));
 
                 sw.WriteLine(string.Format(@"<Command Type=""GTRVC"" NormalSpeech=""{0}"" HandsFreeSpeech=""{1}"" HeadsetSpeech=""{2}"" NormalRingTone=""{3}"" HeadsetRingTone=""{4}"" />", NUD_NormalSpeech_GB_GTRVC_MainSettings.Value, NUD_HandsFreeSpeech_GB_GTRVC_MainSettings.Value, NUD_HeadsetSpeech_GB_GTRVC_MainSettings.Value, NUD_NormalRingTone_GB_GTRVC_MainSettings.Value, NUD_HeadsetRingTone_GB_GTRVC_MainSettings.Value));
                 sw.WriteLine(string.Format(@"<Command Type=""GTBND"" Mode=""{0}"" INMode=""{1}"" />", CB_Mode_GB_GTBND_ParameterSettings.SelectedIndex, CB_INMode_GB_GTBND_ParameterSettings.SelectedIndex));
 
-                sw.WriteLine(string.Format(@"<Command Type=""GTNMD"" Mode=""{0}""  RestDuration=""{1}"" MotionDuration=""{2}"" TRIMax=""{3}"" Start=""{4}"" End=""{5}"" SendMode=""{6}""/>", CB_Mode_GB_GTNMD_MainSettings.SelectedIndex, NUD_RestDuration_GB_GTNMD_MainSettings.Value, NUD_MotionDuration_GB_GTNMD_MainSettings.Value, NUD_TRIMax_GB_GTNMD_MainSettings.Value, TB_Start_GB_GTNMD_ParameterSettings.Text, TB_End_GB_GTNMD_ParameterSettings.Text, CB_SendMode_GB_GTNMD_ParameterSettings.SelectedIndex));
+                sw.WriteLine(string.Format(@"<Command Type=""GTNMD"" Mode=""{0}""  RestDuration=""{1}"" MotionDuration=""{2}"" TRIMax=""{3}"" Start=""{4}"" End=""{5}"" SendMode=""{6}""/>", CB_Mode_GB_GTNMD_MainSettings.SelectedIndex, NUD_RestDuration_GB_GTNMD_MainSettings.Value, NUD_MotionDuration_GB_GTNMD_MainSettings.Value, NUD_TRIMax_GB_GTNMD_MainSettings.Value, SecurityElement.Escape(TB_Start_GB_GTNMD_ParameterSettings.Text), SecurityElement.Escape(TB_End_GB_GTNMD_ParameterSettings.Text), CB_SendMode_GB_GTNMD_ParameterSettings.SelectedIndex));
 
                 string GTGEO_PARAMETER_ = "";
 
@@ -94,7 +95,7 @@ namespace Torvanor.ManageTool
                 }
                 sw.WriteLine(string.Format(@"<Command Type=""GTGEO"" {0}/>", GTGEO_PARAMETER_));
 
-                sw.WriteLine(string.Format(@"<Command Type=""GTSOS"" Mode=""{0}"" SendLastPosition=""{1}"" SOSNumber=""{2}"" />", CB_Mode_GB_GTSOS_BasicSetting.SelectedIndex, CB_SendLastPosition_GB_GTSOS_BasicSettings.Checked ? 1 : 0, TB_SOSNumber_GB_GTSOS_BasicSetting.Text));
+                sw.WriteLine(string.Format(@"<Command Type=""GTSOS"" Mode=""{0}"" SendLastPosition=""{1}"" SOSNumber=""{2}"" />", CB_Mode_GB_GTSOS_BasicSetting.SelectedIndex, CB_SendLastPosition_GB_GTSOS_BasicSettings.Checked ? 1 : 0, SecurityElement.Escape(TB_SOSNumber_GB_GTSOS_BasicSetting.Text)));
 
                 // This is the same bit-mask packing as GTMSA, applied to the GTRTO command
                 // parameters. The sub-command index is also written in hex, so index 10 is written
@@ -111,7 +112,7 @@ namespace Torvanor.ManageTool
 
                 // The time zone index is also saved 1-based, shifted by one from the combo
                 // position.
-                sw.WriteLine(string.Format(@"<Command Type=""GTTMA"" HideTimeMenu=""{0}""  TimeZoneIndex=""{1}""  DaylightSaving=""{2}"" UTCTime=""{3}"" />", CB_HideTimeMenu_GB_GTTMA_MainSettings.Checked ? 1 : 0, CB_TimeZoneIndex_GB_GTTMA_MainSettings.SelectedIndex + 1, CB_DaylightSaving_GB_GTTMA_MainSettings.Checked ? 1 : 0, TB_UTCTime_GB_GTTMA_MainSettings.Text));
+                sw.WriteLine(string.Format(@"<Command Type=""GTTMA"" HideTimeMenu=""{0}""  TimeZoneIndex=""{1}""  DaylightSaving=""{2}"" UTCTime=""{3}"" />", CB_HideTimeMenu_GB_GTTMA_MainSettings.Checked ? 1 : 0, CB_TimeZoneIndex_GB_GTTMA_MainSettings.SelectedIndex + 1, CB_DaylightSaving_GB_GTTMA_MainSettings.Checked ? 1 : 0, SecurityElement.Escape(TB_UTCTime_GB_GTTMA_MainSettings.Text)));
 
                 string GTWLT_PARAMETER_ = "";
 
@@ -122,7 +123,7 @@ namespace Torvanor.ManageTool
                     READDATA_GTWLT_White_Call WhiteCall = READDATA_GTWLT_White_Call_List[iter];
                     if (WhiteCall != null)
                     {
-                        GTWLT_PARAMETER_ += string.Format(" WhiteCallId{0}=\"{1}\" PhoneNumber{0}=\"{2}\" Mode{0}=\"{3}\" ", iter, WhiteCall.WhiteCallId, WhiteCall.PhoneNumber, WhiteCall.Mode);
+                        GTWLT_PARAMETER_ += string.Format(" WhiteCallId{0}=\"{1}\" PhoneNumber{0}=\"{2}\" Mode{0}=\"{3}\" ", iter, WhiteCall.WhiteCallId, SecurityElement.Escape(WhiteCall.PhoneNumber), WhiteCall.Mode);
                     }
                     else
                     {
@@ -135,7 +136,8 @@ namespace Torvanor.ManageTool
                 sw.WriteLine(@"</Commands>");
                 sw.Close();
 
-                int nPos = dlgSave.FileName.LastIndexOf(".");
+                // "_at" goes before the file name's extension, or at its end when it has none.
+                int nPos = dlgSave.FileName.Length - Path.GetExtension(dlgSave.FileName).Length;
                 string strsaveName_temp = dlgSave.FileName.Insert(nPos, "_at").Replace(".gt301", ".ini");
                 // This writer is encoded as ASCII, so any non-ASCII character in a command string
                 // is written as "?".

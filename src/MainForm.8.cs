@@ -16,7 +16,8 @@ namespace Torvanor.ManageTool
         private const int DISPLAY_MODE_MESSAGE = 2;
 
         private ListView LVCommand = new ListView();
-        private ListView LVD_WarningLog = new ListView();
+        // A details list, the view in which TopItem is read.
+        private ListView LVD_WarningLog = new ListView() { View = View.Details };
         private Panel PL_SourceDataLogArea = new Panel();
         private Panel PL_FormattedDataLogArea = new Panel();
         private Panel PL_Message = new Panel();

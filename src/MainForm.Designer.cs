@@ -242,6 +242,7 @@ namespace Torvanor.ManageTool
                        
                     break;
             }
+            FormCS.Dispose();
             FormCS=null;
         }
 
@@ -273,6 +274,11 @@ namespace Torvanor.ManageTool
                 {
                     try
                     {
+                        // A receive handler waiting on this thread in Invoke would keep Close
+                        // waiting for it: new data is turned away and the one running finishes.
+                        m_IsTryToClosePort = true;
+                        while (m_IsReceiving)
+                            Application.DoEvents();
                         spCOM.DiscardInBuffer();
                         spCOM.DiscardOutBuffer();
                         spCOM.Close();
@@ -370,6 +376,13 @@ namespace Torvanor.ManageTool
         //To hangle Disconnect USB event
         private void MEW_WatchDeletion_EventArrived(object sender, EventArrivedEventArgs e)
         {
+            // The watcher raises this on its own thread; the port and controls are handled on
+            // the window's thread.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new EventArrivedEventHandler(MEW_WatchDeletion_EventArrived), sender, e);
+                return;
+            }
             if (FormCS!=null)
                 FormCS.RefreshCOMPort();
                 
@@ -411,6 +424,7 @@ namespace Torvanor.ManageTool
             if (m_IsTryToClosePort)
                 return;
 
+            m_IsReceiving = true;
             try
             {
                 string s_Data = "";
@@ -451,7 +465,7 @@ namespace Torvanor.ManageTool
                                 rcvForm.AppendATLog(p_Data);
 
                             p_Data = p_Data.Replace("\r", "").Replace("\n", "");
-                            if (p_Data.StartsWith("+"))//Response
+                            if (p_Data.StartsWith("+") && p_Data.IndexOf(":") > 0)//Response, "+HEAD:body"
                             {
                                 int dIndex = p_Data.IndexOf(":");
                                 string cmdHead = p_Data.Substring(1, dIndex - 1);
@@ -515,6 +529,7 @@ namespace Torvanor.ManageTool
             }
             finally
             {
+                m_IsReceiving = false;
                 GC.Collect();
             }
 

@@ -53,6 +53,11 @@ namespace Torvanor.ManageTool
         /// When the application is about to be closed, the port is forced to be closed when the flag is set, to avoid detecting other errors. If not set, when closing the port will trigger an exception
         /// </summary>
         private bool m_IsTryToClosePort = false;
+
+        /// <summary>
+        /// Set while the receive handler runs, so that closing the port first lets it finish
+        /// </summary>
+        private volatile bool m_IsReceiving = false;
         #endregion
 
         #region Command execution
@@ -835,9 +840,9 @@ namespace Torvanor.ManageTool
                                 LVD_WarningLog.EnsureVisible(iHightlightCommandIndex);
                                 LVD_WarningLog.Items[iHightlightCommandIndex].Selected = true;
                             }
-                            else
+                            else if (LVD_WarningLog.TopItem != null)
                             {
-                                // With no index given, the top visible row is selected.
+                                // With no index given, the top visible row, if any, is selected.
                                 LVD_WarningLog.EnsureVisible(LVD_WarningLog.TopItem.Index);
                                 LVD_WarningLog.Items[LVD_WarningLog.TopItem.Index].Selected = true;
                             }
@@ -1255,12 +1260,14 @@ namespace Torvanor.ManageTool
         /// <param name="txt"></param>
         public void UDPSend(string txt)
         {
-            // A new socket is used for every datagram; the text is encoded with the system ANSI
-            // code page.
-            Socket s = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-            // Throws if the IP or port in the settings cannot be parsed; ExecuteCommand catches
-            // this and marks the send failed.
-            s.SendTo(Encoding.Default.GetBytes(txt), new IPEndPoint(IPAddress.Parse(ConnectionSettings.CommunicateIP), int.Parse(ConnectionSettings.CommunicatePort)));
+            // A new socket is used for every datagram and closed after it; the text is encoded
+            // with the system ANSI code page.
+            using (Socket s = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            {
+                // Throws if the IP or port in the settings cannot be parsed; ExecuteCommand catches
+                // this and marks the send failed.
+                s.SendTo(Encoding.Default.GetBytes(txt), new IPEndPoint(IPAddress.Parse(ConnectionSettings.CommunicateIP), int.Parse(ConnectionSettings.CommunicatePort)));
+            }
         }
 
         /// <summary>

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 using Torvanor.ManageTool.Properties;
@@ -59,6 +61,23 @@ namespace Torvanor.ManageTool.Tests
                 // Mono's SerialPort cannot open it: OpenComPort's own error box names the port.
                 Assert.Single(boxes);
                 Assert.Contains("there are some issues with /dev/ttyGT301Test", boxes[0]);
+
+                // The USB watcher reports, on its own thread, that the port is gone: it is let go
+                // on the window's thread.
+                FileStream wire = Harness.OpenWirePort(form);
+                ToolStripItem connect = Harness.Get<ToolStripItem>(form, "TSB_SwitchConnection");
+                connect.Text = "Disconnect to COM";
+                Thread window = Thread.CurrentThread, changedOn = null;
+                connect.TextChanged += delegate { changedOn = Thread.CurrentThread; };
+                Thread watcher = new Thread(() => Harness.Call(form, "MEW_WatchDeletion_EventArrived", null, null));
+                watcher.Start();
+                while (watcher.IsAlive || form.spCOM != null)
+                {
+                    Application.DoEvents();
+                }
+                wire.Dispose();
+                Assert.Equal("Connect to COM", connect.Text);
+                Assert.Same(window, changedOn);
             }
             finally
             {

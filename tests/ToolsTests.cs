@@ -36,6 +36,8 @@ namespace Torvanor.ManageTool.Tests
                 TabControl pages = Harness.Get<TabControl>(form, "TC_MainLayout");
                 pages.SelectedTab = Harness.Get<TabPage>(form, "TP_GTSRI");
                 apn.Text = "apn.saved";
+                TextBox user = Harness.Get<TextBox>(form, "TB_APNUserName_GB_GTSRI_BackendServerSetting");
+                user.Text = "a&b<\"c";
                 pages.SelectedTab = Harness.Get<TabPage>(form, "TP_GTPBA");
                 buttonId.SelectedIndex = 1;
                 pages.SelectedTab = Harness.Get<TabPage>(form, "TP_GTGEO");
@@ -49,12 +51,14 @@ namespace Torvanor.ManageTool.Tests
                 Assert.Contains("AT+GTGEO=" + Program.strPassword + ",0,0,0,450,", commands);
 
                 apn.Text = "apn.changed";
+                user.Text = "";
                 buttonId.SelectedIndex = 0;
                 mode.SetItemChecked(2, false);
                 radius.Value = 100;
                 shown = Harness.ClosingModals(() => Harness.Call(form, "TSB_RealAllConfigurationFromFile_Click", null, EventArgs.Empty), file);
                 Assert.Contains("Loading all configuration is successful!", shown[shown.Count - 1]);
                 Assert.Equal("apn.saved", apn.Text);
+                Assert.Equal("a&b<\"c", user.Text);
                 Assert.Equal(1, buttonId.SelectedIndex);
                 Assert.True(mode.GetItemChecked(2));
                 Assert.Equal(0, geofence.SelectedIndex);
@@ -116,6 +120,23 @@ namespace Torvanor.ManageTool.Tests
                 log.Items[0].Selected = true;
                 Harness.Call(form, "TSMI_Delete_Click", null, EventArgs.Empty);
                 Assert.Empty(log.Items);
+            }
+            finally
+            {
+                form.Dispose();
+            }
+        }
+
+        [Fact]
+        public void CommandHighlightWithNoRowGivenAndAnEmptyWarningLogSelectsNothing()
+        {
+            MainForm form = Harness.NewMainForm();
+            try
+            {
+                // The message panel is shown and its hang-up timer runs.
+                Harness.Get<System.Windows.Forms.Timer>(form, "TIMER_MessageHangup").Enabled = true;
+                Harness.Call(form, "displayCommandChanged", new ATCommand());
+                Assert.Empty(Harness.Get<ListView>(form, "LVD_WarningLog").SelectedItems);
             }
             finally
             {
