@@ -1,1018 +1,1138 @@
-using System;
-using System.Collections.Generic;
-using System.IO;
-using System.Threading;
-using System.IO.Ports;
-using System.Management;
-
-using System.Collections;
-using System.Drawing;
-using System.Runtime.InteropServices;
-using System.Text.RegularExpressions;
-using System.Windows.Forms;
-using System.Xml;
-using WinProtocol.Protocols;
-
 namespace Torvanor.ManageTool
 {
-    public partial class MainForm : Form, IDisposable
+    public partial class MainForm : System.Windows.Forms.Form, System.IDisposable
     {
-        public string strPortName = "";
-        public string strBaudRate = "115200";
-        private int iDataBits = 8;
-        private StopBits stopBits = StopBits.One;
-
-        private MyParser myParser = new MyParser();
-
-        Dictionary<string, string> dicCommandList = new Dictionary<string, string>();
-
-        Queue<ATCommand> Queue_ATCs = new Queue<ATCommand>();
-        int iCommandTimeout = Program.COMMAND_TIMEOUT;
-
-        Dictionary<string, string> dicCommands = new Dictionary<string, string>();
-
-        //store the ToolTip infos and relationship with the associated controls.
-        public Dictionary<string, object> dictControlToolTips = new Dictionary<string, object>();
-
-        public READDATA_GTIOB_ITEM[] READDATA_GTIOB_ITEM_LIST = new READDATA_GTIOB_ITEM[4];
-        public READDATA_GTGEO_ITEM[] READDATA_GTGEO_ITEM_LIST = new READDATA_GTGEO_ITEM[5];
-        public READDATA_GTWLT_White_Call[] READDATA_GTWLT_White_Call_List = new READDATA_GTWLT_White_Call[10];
-        List<string> GTWLT_PhoneList = new List<string>();
-        
-
-
-        public MainForm()
+        #region Windows Form
+		
+		private void InitializeComponent()
         {
-            InitializeComponent();
-            InitMainForm();
-
-            //Hook the Tab_Changed event for doing some customed actions.
-            TC_MainLayout.SelectedIndexChanged += new EventHandler(this.TC_MainLayout_SelectedIndexChanged);
-            Size = new Size(1050, 618);
-
-            this.Load += new EventHandler(this.MainForm_Load);
-            this.FormClosing += new FormClosingEventHandler(this.MainForm_FormClosing);           
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
+            this.MS_Main = new System.Windows.Forms.MenuStrip();
+            this.startToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_ConnectionSetting = new System.Windows.Forms.ToolStripMenuItem();
+            this.tToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_FastSettingGuide = new System.Windows.Forms.ToolStripMenuItem();
+            this.TTSMI_ATLog = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.TSMI_Options = new System.Windows.Forms.ToolStripMenuItem();
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TTSMI_About = new System.Windows.Forms.ToolStripMenuItem();
+            this.SS_Main = new System.Windows.Forms.StatusStrip();
+            this.toolStripStatusLabel2 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.TSSL_SystemStatus = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel4 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.TSSB_CurrentStatus = new System.Windows.Forms.ToolStripStatusLabel();
+            this.CMS_ATLog = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.TSMI_ReExecute = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.TSMI_Delete = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_DeleteAll = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
+            this.TSMI_Export = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_ExportAll = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
+            this.TSMI_ClearQueue = new System.Windows.Forms.ToolStripMenuItem();
+            this.textBox31 = new System.Windows.Forms.TextBox();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.comboBox8 = new System.Windows.Forms.ComboBox();
+            this.textBox32 = new System.Windows.Forms.TextBox();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.comboBox15 = new System.Windows.Forms.ComboBox();
+            this.textBox43 = new System.Windows.Forms.TextBox();
+            this.label83 = new System.Windows.Forms.Label();
+            this.label84 = new System.Windows.Forms.Label();
+            this.TT_Main = new System.Windows.Forms.ToolTip(this.components);
+            this.TS_Main = new System.Windows.Forms.ToolStrip();
+            this.TSB_Connection = new System.Windows.Forms.ToolStripButton();
+            this.TSB_ATCommandLog = new System.Windows.Forms.ToolStripButton();
+            this.TSB_QuickSettingWizard = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.TSSB_RealAll = new System.Windows.Forms.ToolStripDropDownButton();
+            this.TSB_RealAllConfiguration = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSB_RealAllConfigurationFromFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSSB_ExecuteAll = new System.Windows.Forms.ToolStripButton();
+            this.TSB_SaveAllConfiguration = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.TSB_ShowRawView = new System.Windows.Forms.ToolStripButton();
+            this.TSB_SwitchConnection = new System.Windows.Forms.ToolStripButton();
+            this.TSB_WarningCount = new System.Windows.Forms.ToolStripButton();
+            this.TIMER_SendMessage = new System.Windows.Forms.Timer(this.components);
+            this.TIMER_System = new System.Windows.Forms.Timer(this.components);
+            this.NI_Main = new System.Windows.Forms.NotifyIcon(this.components);
+            this.SC_Top = new System.Windows.Forms.SplitContainer();
+            this.SC_MainLayout = new System.Windows.Forms.SplitContainer();
+            this.XPP_OptionList = new BSE.Windows.Forms.XPanderPanelList();
+            this.XPP_Welcome = new BSE.Windows.Forms.XPanderPanel();
+            this.panel49 = new System.Windows.Forms.Panel();
+            this.LL_ConnectionSetting = new System.Windows.Forms.LinkLabel();
+            this.XPP_ServerConnection = new BSE.Windows.Forms.XPanderPanel();
+            this.panel50 = new System.Windows.Forms.Panel();
+            this.LL_GTSRI = new System.Windows.Forms.LinkLabel();
+            this.XPP_DeviceConfiguration = new BSE.Windows.Forms.XPanderPanel();
+            this.panel51 = new System.Windows.Forms.Panel();
+            this.LL_GTRVC = new System.Windows.Forms.LinkLabel();
+            this.LL_GTPHB = new System.Windows.Forms.LinkLabel();
+            this.LL_GTTMA = new System.Windows.Forms.LinkLabel();
+            this.LL_GTBEI = new System.Windows.Forms.LinkLabel();
+            this.XPP_PositionRelatedReport = new BSE.Windows.Forms.XPanderPanel();
+            this.panel52 = new System.Windows.Forms.Panel();
+            this.LL_GTTRI = new System.Windows.Forms.LinkLabel();
+            this.XPP_AlarmSetting = new BSE.Windows.Forms.XPanderPanel();
+            this.panel53 = new System.Windows.Forms.Panel();
+            this.LL_GTNMD = new System.Windows.Forms.LinkLabel();
+            this.LL_GTBND = new System.Windows.Forms.LinkLabel();
+            this.LL_GTMSA = new System.Windows.Forms.LinkLabel();
+            this.LL_GTPBA = new System.Windows.Forms.LinkLabel();
+            this.LL_GTSOS = new System.Windows.Forms.LinkLabel();
+            this.LL_GTGEO = new System.Windows.Forms.LinkLabel();
+            this.XPP_OtherSetting = new BSE.Windows.Forms.XPanderPanel();
+            this.panel55 = new System.Windows.Forms.Panel();
+            this.LL_GTWLT = new System.Windows.Forms.LinkLabel();
+            this.LL_GTRTO = new System.Windows.Forms.LinkLabel();
+            this.TC_MainLayout = new System.Windows.Forms.TabControl();
+            this.TP_Welcome = new System.Windows.Forms.TabPage();
+			this.collapsableGroup1 = new CollapsableGroup();
+            this.label25 = new System.Windows.Forms.Label();
+            this.GB_Welcome_ConnectionSetting = new CollapsableGroup();
+            this.label11 = new System.Windows.Forms.Label();
+            this.TP_GTSRI = new System.Windows.Forms.TabPage();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.GB_GTSRI_BackendServerSetting = new CollapsableGroup();
+            this.TB_MainServerIP_GB_GTSRI_BackendServerSetting = new System.Windows.Forms.TextBox();
+            this.TB_APNUserPassword_GB_GTSRI_BackendServerSetting = new System.Windows.Forms.TextBox();
+            this.TB_APNUserName_GB_GTSRI_BackendServerSetting = new System.Windows.Forms.TextBox();
+            this.label354 = new System.Windows.Forms.Label();
+            this.label353 = new System.Windows.Forms.Label();
+            this.label352 = new System.Windows.Forms.Label();
+            this.NUD_MainServerPort_GB_GTSRI_BackendServerSetting = new AdvanceNumericUpDown();
+            this.TB_APN_GB_GTSRI_BackendServerSetting = new System.Windows.Forms.TextBox();
+            this.TB_MainSMSGateWay_GB_GTSRI_BackendServerSetting = new System.Windows.Forms.TextBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.GB_GTSRI_BasicSetting = new CollapsableGroup();
+            this.CB_ReportMode_GB_GTSRI_BasicSetting = new System.Windows.Forms.ComboBox();
+            this.panel57 = new System.Windows.Forms.Panel();
+            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.LB_ToolTip_GB_GTSRI_BasicSetting = new System.Windows.Forms.Label();
+            this.label109 = new System.Windows.Forms.Label();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.label231 = new System.Windows.Forms.Label();
+            this.label232 = new System.Windows.Forms.Label();
+            this.TP_GTBEI = new System.Windows.Forms.TabPage();
+			this.collapsableGroup3 = new CollapsableGroup();
+            this.CB_AGPSMode_GB_GTBEI_OtherSettings = new System.Windows.Forms.ComboBox();
+            this.CB_SIMContactEnable_GB_GTBEI_OtherSettings = new System.Windows.Forms.CheckBox();
+            this.label363 = new System.Windows.Forms.Label();
+            this.CB_SACKEnable_GB_GTBEI_OtherSettings = new System.Windows.Forms.CheckBox();
+            this.GB_GTBEI_SecondServerSettings = new CollapsableGroup();
+            this.label360 = new System.Windows.Forms.Label();
+            this.NUD_SecondServerPort_GB_GTBEI_SecondServerSettings = new AdvanceNumericUpDown();
+            this.TB_SecondServerIP_GB_GTBEI_SecondServerSettings = new IPAddressControlLib.IPAddressControl();
+            this.label361 = new System.Windows.Forms.Label();
+            this.GB_GTBEI_MainSettings = new CollapsableGroup();
+            this.NUD_HeartbeatInterval_GB_GTBEI_MainSettings = new AdvanceNumericUpDown();
+            this.label357 = new System.Windows.Forms.Label();
+            this.CB_LocationByCall_GB_GTBEI_MainSettings = new System.Windows.Forms.ComboBox();
+            this.label359 = new System.Windows.Forms.Label();
+            this.NUD_InfoReport_GB_GTBEI_MainSettings = new AdvanceNumericUpDown();
+            this.CB_Switch_GB_GTBEI_MainSettings = new System.Windows.Forms.CheckBox();
+            this.label358 = new System.Windows.Forms.Label();
+            this.label320 = new System.Windows.Forms.Label();
+            this.NUD_SpeedAlarm_GB_GTBEI_MainSettings = new AdvanceNumericUpDown();
+            this.label355 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.panel65 = new System.Windows.Forms.Panel();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.TP_GTTRI = new System.Windows.Forms.TabPage();
+            this.GB_GTTRI_BasicSettings = new CollapsableGroup();
+            this.CB_MovementDatectMode_GB_GTTRI_BasicSettings = new System.Windows.Forms.CheckBox();
+            this.label368 = new System.Windows.Forms.Label();
+            this.NUD_MovementSendNumber_GB_GTTRI_BasicSettings = new AdvanceNumericUpDown();
+            this.label379 = new System.Windows.Forms.Label();
+            this.label375 = new System.Windows.Forms.Label();
+            this.NUD_MovementDistance_GB_GTTRI_BasicSettings = new AdvanceNumericUpDown();
+            this.NUD_MovementSpeed_GB_GTTRI_BasicSettings = new AdvanceNumericUpDown();
+            this.label374 = new System.Windows.Forms.Label();
+            this.label378 = new System.Windows.Forms.Label();
+            this.label377 = new System.Windows.Forms.Label();
+            this.label376 = new System.Windows.Forms.Label();
+            this.NUD_FixInterval_GB_GTTRI_BasicSettings = new AdvanceNumericUpDown();
+            this.label373 = new System.Windows.Forms.Label();
+            this.label372 = new System.Windows.Forms.Label();
+            this.NUD_SendInterval_GB_GTTRI_BasicSettings = new AdvanceNumericUpDown();
+            this.label371 = new System.Windows.Forms.Label();
+            this.panel68 = new System.Windows.Forms.Panel();
+            this.pictureBox14 = new System.Windows.Forms.PictureBox();
+            this.label370 = new System.Windows.Forms.Label();
+            this.label366 = new System.Windows.Forms.Label();
+            this.TB_EndTime_GB_GTTRI_BasicSettings = new System.Windows.Forms.TextBox();
+            this.label369 = new System.Windows.Forms.Label();
+            this.panel67 = new System.Windows.Forms.Panel();
+            this.pictureBox13 = new System.Windows.Forms.PictureBox();
+            this.label367 = new System.Windows.Forms.Label();
+            this.TB_BeginTime_GB_GTTRI_BasicSettings = new System.Windows.Forms.TextBox();
+            this.panel66 = new System.Windows.Forms.Panel();
+            this.label365 = new System.Windows.Forms.Label();
+            this.label364 = new System.Windows.Forms.Label();
+            this.TP_GTGEO = new System.Windows.Forms.TabPage();
+            this.panel23 = new System.Windows.Forms.Panel();
+            this.GB_GTGEO_GeoFenceSetting = new CollapsableGroup();
+            this.label89 = new System.Windows.Forms.Label();
+            this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings = new System.Windows.Forms.ComboBox();
+            this.label381 = new System.Windows.Forms.Label();
+            this.NUD_Longitude_GB_GTGEO_GeoFenceSetting = new AdvanceNumericUpDown();
+            this.NUD_Latitude_GB_GTGEO_GeoFenceSetting = new AdvanceNumericUpDown();
+            this.CB_GEOID_GB_GTGEO_GeoFenceSetting = new System.Windows.Forms.ComboBox();
+            this.label95 = new System.Windows.Forms.Label();
+            this.label94 = new System.Windows.Forms.Label();
+            this.label93 = new System.Windows.Forms.Label();
+            this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting = new AdvanceNumericUpDown();
+            this.label88 = new System.Windows.Forms.Label();
+            this.NUD_Radius_GB_GTGEO_GeoFenceSetting = new AdvanceNumericUpDown();
+            this.label92 = new System.Windows.Forms.Label();
+            this.label100 = new System.Windows.Forms.Label();
+            this.panel22 = new System.Windows.Forms.Panel();
+            this.label249 = new System.Windows.Forms.Label();
+            this.label250 = new System.Windows.Forms.Label();
+            this.TP_GTNMD = new System.Windows.Forms.TabPage();
+            this.GB_GTNMD_MainSettings = new CollapsableGroup();
+            this.label452 = new System.Windows.Forms.Label();
+            this.NUD_TRIMax_GB_GTNMD_MainSettings = new AdvanceNumericUpDown();
+            this.label456 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.CB_SendMode_GB_GTNMD_ParameterSettings = new System.Windows.Forms.ComboBox();
+            this.NUD_MotionDuration_GB_GTNMD_MainSettings = new AdvanceNumericUpDown();
+            this.panel81 = new System.Windows.Forms.Panel();
+            this.pictureBox17 = new System.Windows.Forms.PictureBox();
+            this.label459 = new System.Windows.Forms.Label();
+            this.label457 = new System.Windows.Forms.Label();
+            this.TB_End_GB_GTNMD_ParameterSettings = new System.Windows.Forms.TextBox();
+            this.panel82 = new System.Windows.Forms.Panel();
+            this.pictureBox18 = new System.Windows.Forms.PictureBox();
+            this.label460 = new System.Windows.Forms.Label();
+            this.NUD_RestDuration_GB_GTNMD_MainSettings = new AdvanceNumericUpDown();
+            this.label455 = new System.Windows.Forms.Label();
+            this.label458 = new System.Windows.Forms.Label();
+            this.TB_Start_GB_GTNMD_ParameterSettings = new System.Windows.Forms.TextBox();
+            this.label454 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label453 = new System.Windows.Forms.Label();
+            this.CB_Mode_GB_GTNMD_MainSettings = new System.Windows.Forms.ComboBox();
+            this.panel80 = new System.Windows.Forms.Panel();
+            this.label451 = new System.Windows.Forms.Label();
+            this.label450 = new System.Windows.Forms.Label();
+            this.TP_GTPBA = new System.Windows.Forms.TabPage();
+            this.GB_GTPBB_MainSettings = new CollapsableGroup();
+            this.label389 = new System.Windows.Forms.Label();
+            this.CB_ButtonID_GB_GTPBA_MainSettings = new System.Windows.Forms.ComboBox();
+            this.CB_Mode_GB_GTPBA_MainSettings = new System.Windows.Forms.ComboBox();
+            this.label393 = new System.Windows.Forms.Label();
+            this.CB_SendLastPosition_GB_GTPBA_MainSettings = new System.Windows.Forms.CheckBox();
+            this.panel71 = new System.Windows.Forms.Panel();
+            this.label388 = new System.Windows.Forms.Label();
+            this.label387 = new System.Windows.Forms.Label();
+            this.TP_GTRTO = new System.Windows.Forms.TabPage();
+            this.panel21 = new System.Windows.Forms.Panel();
+            this.Commandparameter = new CollapsableGroup();
+            this.CLB_Commandparameter_GB_GTRTO_OtherSettings = new System.Windows.Forms.CheckedListBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.GB_GTRTO_BasicSetting = new CollapsableGroup();
+            this.CB_SubCommand_GB_GTRTO_BasicSetting = new System.Windows.Forms.ComboBox();
+            this.label90 = new System.Windows.Forms.Label();
+            this.panel20 = new System.Windows.Forms.Panel();
+            this.label247 = new System.Windows.Forms.Label();
+            this.label248 = new System.Windows.Forms.Label();
+            this.TP_GTMSA = new System.Windows.Forms.TabPage();
+            this.CB_GTMSA_BasicSettings = new CollapsableGroup();
+            this.CLB_Mode_GB_GTMSA_BasicSettings = new System.Windows.Forms.CheckedListBox();
+            this.label397 = new System.Windows.Forms.Label();
+            this.NUD_Sensitivity_GB_GTMSA_BasicSettings = new AdvanceNumericUpDown();
+            this.label401 = new System.Windows.Forms.Label();
+            this.label398 = new System.Windows.Forms.Label();
+            this.CB_SendLastPosition_GB_GTMSA_BasicSettings = new System.Windows.Forms.CheckBox();
+            this.TB_FallingCall_GB_GTMSA_BasicSettings = new System.Windows.Forms.TextBox();
+            this.label399 = new System.Windows.Forms.Label();
+            this.NUD_AlarmTimeout_GB_GTMSA_BasicSettings = new AdvanceNumericUpDown();
+            this.label400 = new System.Windows.Forms.Label();
+            this.panel72 = new System.Windows.Forms.Panel();
+            this.label396 = new System.Windows.Forms.Label();
+            this.label395 = new System.Windows.Forms.Label();
+            this.TP_GTSOS = new System.Windows.Forms.TabPage();
+            this.panel29 = new System.Windows.Forms.Panel();
+            this.GB_GTSOS_BasicSetting = new CollapsableGroup();
+            this.CB_Mode_GB_GTSOS_BasicSetting = new System.Windows.Forms.ComboBox();
+            this.label136 = new System.Windows.Forms.Label();
+            this.CB_SendLastPosition_GB_GTSOS_BasicSettings = new System.Windows.Forms.CheckBox();
+            this.TB_SOSNumber_GB_GTSOS_BasicSetting = new System.Windows.Forms.TextBox();
+            this.label144 = new System.Windows.Forms.Label();
+            this.panel28 = new System.Windows.Forms.Panel();
+            this.label255 = new System.Windows.Forms.Label();
+            this.label256 = new System.Windows.Forms.Label();
+            this.TP_GTAMB = new System.Windows.Forms.TabPage();
+            this.CB_GTAMB_OtherSettings = new CollapsableGroup();
+            this.label408 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.CLB_WarningModeMask_GB_GTAMB_OtherSettings = new System.Windows.Forms.CheckedListBox();
+            this.CB_Feedback_GB_GTAMB_OtherSettings = new System.Windows.Forms.ComboBox();
+            this.CB_SendMode_GB_GTAMB_OtherSettings = new System.Windows.Forms.ComboBox();
+            this.label409 = new System.Windows.Forms.Label();
+            this.CB_Acknowledgement_GB_GTAMB_OtherSettings = new System.Windows.Forms.CheckBox();
+            this.CB_HandsFree_GB_GTAMB_OtherSettings = new System.Windows.Forms.CheckBox();
+            this.CB_GTAMB_BasicSettings = new CollapsableGroup();
+            this.label278 = new System.Windows.Forms.Label();
+            this.TB_AMBERNumber_GB_GTAMB_BasicSettings = new System.Windows.Forms.TextBox();
+            this.label406 = new System.Windows.Forms.Label();
+            this.label407 = new System.Windows.Forms.Label();
+            this.NUD_AlarmTimeout_GB_GTAMB_BasicSettings = new AdvanceNumericUpDown();
+            this.label405 = new System.Windows.Forms.Label();
+            this.NUD_TimeUnit_CB_GTAMB_BasicSettings = new AdvanceNumericUpDown();
+            this.label314 = new System.Windows.Forms.Label();
+            this.label404 = new System.Windows.Forms.Label();
+            this.CB_Mode_GB_GTAMB_BasicSettings = new System.Windows.Forms.ComboBox();
+            this.CB_SendLastPosition_GB_GTAMB_BasicSettings = new System.Windows.Forms.CheckBox();
+            this.panel61 = new System.Windows.Forms.Panel();
+            this.label277 = new System.Windows.Forms.Label();
+            this.label146 = new System.Windows.Forms.Label();
+            this.TP_GTALC = new System.Windows.Forms.TabPage();
+            this.GB_GTALC_OtherSettings = new CollapsableGroup();
+            this.CB_Feedback_GB_GTALC_OtherSettings = new System.Windows.Forms.ComboBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.CLB_WarningModeMask_GB_GTALC_OtherSettings = new System.Windows.Forms.CheckedListBox();
+            this.label420 = new System.Windows.Forms.Label();
+            this.label425 = new System.Windows.Forms.Label();
+            this.panel75 = new System.Windows.Forms.Panel();
+            this.pictureBox10 = new System.Windows.Forms.PictureBox();
+            this.label424 = new System.Windows.Forms.Label();
+            this.CB_Acknowledgement_GB_GTALC_OtherSettings = new System.Windows.Forms.CheckBox();
+            this.TB_EndTime_GB_GTALC_OtherSettings = new System.Windows.Forms.TextBox();
+            this.panel74 = new System.Windows.Forms.Panel();
+            this.pictureBox9 = new System.Windows.Forms.PictureBox();
+            this.label422 = new System.Windows.Forms.Label();
+            this.CB_SendMode_GB_GTALC_OtherSettings = new System.Windows.Forms.ComboBox();
+            this.label423 = new System.Windows.Forms.Label();
+            this.label421 = new System.Windows.Forms.Label();
+            this.TB_StartTime_GB_GTALC_OtherSettings = new System.Windows.Forms.TextBox();
+            this.CB_HandsFree_GB_GTALC_OtherSettings = new System.Windows.Forms.CheckBox();
+            this.GB_GTALC_BasicSettings = new CollapsableGroup();
+            this.label412 = new System.Windows.Forms.Label();
+            this.label413 = new System.Windows.Forms.Label();
+            this.label419 = new System.Windows.Forms.Label();
+            this.TB_ACNumber_GB_GTALC_BasicSettings = new System.Windows.Forms.TextBox();
+            this.label418 = new System.Windows.Forms.Label();
+            this.label417 = new System.Windows.Forms.Label();
+            this.NUD_AlarmTimeout_GB_GTALC_BasicSettings = new AdvanceNumericUpDown();
+            this.label415 = new System.Windows.Forms.Label();
+            this.label416 = new System.Windows.Forms.Label();
+            this.NUD_Timeout_GB_GTALC_BasicSettings = new AdvanceNumericUpDown();
+            this.label414 = new System.Windows.Forms.Label();
+            this.CB_Mode_GB_GTALC_BasicSettings = new System.Windows.Forms.ComboBox();
+            this.NUD_Interval_GB_GTALC_BasicSettings = new AdvanceNumericUpDown();
+            this.CB_SendLastPosition_GB_GTALC_BasicSettings = new System.Windows.Forms.CheckBox();
+            this.panel73 = new System.Windows.Forms.Panel();
+            this.label411 = new System.Windows.Forms.Label();
+            this.label410 = new System.Windows.Forms.Label();
+            this.TP_GTEMP = new System.Windows.Forms.TabPage();
+			this.collapsableGroup6 = new CollapsableGroup();
+            this.label26 = new System.Windows.Forms.Label();
+            this.NUD_AnswerRings_GB_GTEMP_OtherSettings = new AdvanceNumericUpDown();
+            this.label27 = new System.Windows.Forms.Label();
+            this.CB_Acknowledgement_GB_GTEMP_MainSettings = new System.Windows.Forms.CheckBox();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.CLB_WarningModeMask_GB_GTEMP_OtherSettings = new System.Windows.Forms.CheckedListBox();
+            this.CB_Feedback_GB_GTEMP_MainSettings = new System.Windows.Forms.ComboBox();
+            this.label430 = new System.Windows.Forms.Label();
+            this.GB_GTEMP_MainSettings = new CollapsableGroup();
+            this.label428 = new System.Windows.Forms.Label();
+            this.CB_Speaker_GB_GTEMP_MainSettings = new System.Windows.Forms.ComboBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label429 = new System.Windows.Forms.Label();
+            this.label2 = new System.Windows.Forms.Label();
+            this.CB_Vibrate_GB_GTEMP_MainSettings = new System.Windows.Forms.ComboBox();
+            this.CB_Microphone_GB_GTEMP_MainSettings = new System.Windows.Forms.ComboBox();
+            this.TB_ARCNumber_GB_GTEMP_MainSettings = new System.Windows.Forms.TextBox();
+            this.panel76 = new System.Windows.Forms.Panel();
+            this.label427 = new System.Windows.Forms.Label();
+            this.label426 = new System.Windows.Forms.Label();
+            this.TP_GTBND = new System.Windows.Forms.TabPage();
+            this.GB_GTBND_ParameterSettings = new CollapsableGroup();
+            this.CB_INMode_GB_GTBND_ParameterSettings = new System.Windows.Forms.ComboBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label448 = new System.Windows.Forms.Label();
+            this.CB_Mode_GB_GTBND_ParameterSettings = new System.Windows.Forms.ComboBox();
+            this.panel79 = new System.Windows.Forms.Panel();
+            this.label447 = new System.Windows.Forms.Label();
+            this.label446 = new System.Windows.Forms.Label();
+            this.TP_GTPHB = new System.Windows.Forms.TabPage();
+            this.GB_GTPHB_MainSettings = new CollapsableGroup();
+            this.CB_Operation_GB_GTPHB_MainSettings = new System.Windows.Forms.ComboBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.NUD_RecordIndex_GB_GTPHB_MainSettings = new AdvanceNumericUpDown();
+            this.TB_PhoneNumber_GB_GTPHB_MainSettings = new System.Windows.Forms.TextBox();
+            this.LB_Name_GB_GTPHB_MainSettings = new System.Windows.Forms.Label();
+            this.LB_PhoneNumber_GB_GTPHB_MainSettings = new System.Windows.Forms.Label();
+            this.CB_DCS_GB_GTPHB_MainSettings = new System.Windows.Forms.CheckBox();
+            this.TB_Name_GB_GTPHB_MainSettings = new System.Windows.Forms.TextBox();
+            this.label433 = new System.Windows.Forms.Label();
+            this.panel77 = new System.Windows.Forms.Panel();
+            this.label432 = new System.Windows.Forms.Label();
+            this.label431 = new System.Windows.Forms.Label();
+            this.TP_GTRVC = new System.Windows.Forms.TabPage();
+            this.GB_GTRVC_MainSettings = new CollapsableGroup();
+            this.label440 = new System.Windows.Forms.Label();
+            this.NUD_HeadsetSpeech_GB_GTRVC_MainSettings = new AdvanceNumericUpDown();
+            this.NUD_HandsFreeSpeech_GB_GTRVC_MainSettings = new AdvanceNumericUpDown();
+            this.label443 = new System.Windows.Forms.Label();
+            this.label444 = new System.Windows.Forms.Label();
+            this.label442 = new System.Windows.Forms.Label();
+            this.NUD_NormalSpeech_GB_GTRVC_MainSettings = new AdvanceNumericUpDown();
+            this.NUD_HeadsetRingTone_GB_GTRVC_MainSettings = new AdvanceNumericUpDown();
+            this.label441 = new System.Windows.Forms.Label();
+            this.NUD_NormalRingTone_GB_GTRVC_MainSettings = new AdvanceNumericUpDown();
+            this.panel78 = new System.Windows.Forms.Panel();
+            this.label439 = new System.Windows.Forms.Label();
+            this.label438 = new System.Windows.Forms.Label();
+            this.TP_GTTMA = new System.Windows.Forms.TabPage();
+			this.collapsableGroup8 = new CollapsableGroup();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label31 = new System.Windows.Forms.Label();
+            this.TB_UTCTime_GB_GTTMA_MainSettings = new System.Windows.Forms.TextBox();
+            this.CB_DaylightSaving_GB_GTTMA_MainSettings = new System.Windows.Forms.CheckBox();
+            this.CB_HideTimeMenu_GB_GTTMA_MainSettings = new System.Windows.Forms.CheckBox();
+            this.CB_TimeZoneIndex_GB_GTTMA_MainSettings = new System.Windows.Forms.ComboBox();
+            this.label30 = new System.Windows.Forms.Label();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.label28 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.TP_GTSMR = new System.Windows.Forms.TabPage();
+            this.collapsableGroup2 = new CollapsableGroup();
+            this.NUD_SetBitMask_GB_GTSMR_MainSettings = new AdvanceNumericUpDown();
+            this.label18 = new System.Windows.Forms.Label();
+            this.CB_DCS_GB_GTSMR_MainSettings = new System.Windows.Forms.CheckBox();
+            this.CB_SendLastPosition_GB_GTSMR_MainSettings = new System.Windows.Forms.CheckBox();
+            this.TB_SMSMessage_GB_GTSMR_MainSettings = new System.Windows.Forms.TextBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.TP_GTWLT = new System.Windows.Forms.TabPage();
+            this.GB_GTWLT_PhoneNumberList = new CollapsableGroup();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting = new System.Windows.Forms.Label();
+            this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting = new System.Windows.Forms.TextBox();
+            this.collapsableGroup5 = new CollapsableGroup();
+            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting = new System.Windows.Forms.ComboBox();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.CB_Mode_GB_GTWLT_MainSetting = new System.Windows.Forms.ComboBox();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.LB2_PL_GTWLT = new System.Windows.Forms.Label();
+            this.LB1_PL_GTWLT = new System.Windows.Forms.Label();
+            this.PL_CommandRegion = new System.Windows.Forms.Panel();
+            this.TB_Command = new System.Windows.Forms.TextBox();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.btnRead = new System.Windows.Forms.Button();
+            this.btnExecuteCmd = new System.Windows.Forms.Button();
+            this.TC_Bottom = new System.Windows.Forms.TabControl();
+            this.TP_FormatView = new System.Windows.Forms.TabPage();
+            this.LV_ATLog = new System.Windows.Forms.ListView();
+            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
+            this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
+            this.TIMER_MessageHangup = new System.Windows.Forms.Timer(this.components);
+            this.TIMER_COMHangup = new System.Windows.Forms.Timer(this.components);
+            this.TIMER_ClearMemory = new System.Windows.Forms.Timer(this.components);
+            this.numericUpDown3 = new AdvanceNumericUpDown();
+            this.numericUpDown4 = new AdvanceNumericUpDown();
+            this.MS_Main.SuspendLayout();
+            this.SS_Main.SuspendLayout();
+            this.CMS_ATLog.SuspendLayout();
+            this.TS_Main.SuspendLayout();
+            this.SC_Top.Panel1.SuspendLayout();
+            this.SC_Top.Panel2.SuspendLayout();
+            this.SC_Top.SuspendLayout();
+            this.SC_MainLayout.Panel1.SuspendLayout();
+            this.SC_MainLayout.Panel2.SuspendLayout();
+            this.SC_MainLayout.SuspendLayout();
+            this.XPP_OptionList.SuspendLayout();
+            this.XPP_Welcome.SuspendLayout();
+            this.panel49.SuspendLayout();
+            this.XPP_ServerConnection.SuspendLayout();
+            this.panel50.SuspendLayout();
+            this.XPP_DeviceConfiguration.SuspendLayout();
+            this.panel51.SuspendLayout();
+            this.XPP_PositionRelatedReport.SuspendLayout();
+            this.panel52.SuspendLayout();
+            this.XPP_AlarmSetting.SuspendLayout();
+            this.panel53.SuspendLayout();
+            this.XPP_OtherSetting.SuspendLayout();
+            this.panel55.SuspendLayout();
+            this.TC_MainLayout.SuspendLayout();
+            this.TP_Welcome.SuspendLayout();
+			this.collapsableGroup1.SuspendLayout();
+            this.GB_Welcome_ConnectionSetting.SuspendLayout();
+            this.TP_GTSRI.SuspendLayout();
+            this.panel5.SuspendLayout();
+            this.GB_GTSRI_BackendServerSetting.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_MainServerPort_GB_GTSRI_BackendServerSetting)).BeginInit();
+            this.GB_GTSRI_BasicSetting.SuspendLayout();
+            this.panel57.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            this.panel4.SuspendLayout();
+            this.TP_GTBEI.SuspendLayout();
+			this.collapsableGroup3.SuspendLayout();
+            this.GB_GTBEI_SecondServerSettings.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_SecondServerPort_GB_GTBEI_SecondServerSettings)).BeginInit();
+            this.GB_GTBEI_MainSettings.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_HeartbeatInterval_GB_GTBEI_MainSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_InfoReport_GB_GTBEI_MainSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_SpeedAlarm_GB_GTBEI_MainSettings)).BeginInit();
+            this.panel65.SuspendLayout();
+            this.TP_GTTRI.SuspendLayout();
+            this.GB_GTTRI_BasicSettings.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_MovementSendNumber_GB_GTTRI_BasicSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_MovementDistance_GB_GTTRI_BasicSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_MovementSpeed_GB_GTTRI_BasicSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_FixInterval_GB_GTTRI_BasicSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_SendInterval_GB_GTTRI_BasicSettings)).BeginInit();
+            this.panel68.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox14)).BeginInit();
+            this.panel67.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox13)).BeginInit();
+            this.panel66.SuspendLayout();
+            this.TP_GTGEO.SuspendLayout();
+            this.panel23.SuspendLayout();
+            this.GB_GTGEO_GeoFenceSetting.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_Longitude_GB_GTGEO_GeoFenceSetting)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_Latitude_GB_GTGEO_GeoFenceSetting)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_Radius_GB_GTGEO_GeoFenceSetting)).BeginInit();
+            this.panel22.SuspendLayout();
+            this.TP_GTNMD.SuspendLayout();
+            this.GB_GTNMD_MainSettings.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_TRIMax_GB_GTNMD_MainSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_MotionDuration_GB_GTNMD_MainSettings)).BeginInit();
+            this.panel81.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox17)).BeginInit();
+            this.panel82.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox18)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_RestDuration_GB_GTNMD_MainSettings)).BeginInit();
+            this.panel80.SuspendLayout();
+            this.TP_GTPBA.SuspendLayout();
+            this.GB_GTPBB_MainSettings.SuspendLayout();
+            this.panel71.SuspendLayout();
+            this.TP_GTRTO.SuspendLayout();
+            this.panel21.SuspendLayout();
+            this.Commandparameter.SuspendLayout();
+            this.GB_GTRTO_BasicSetting.SuspendLayout();
+            this.panel20.SuspendLayout();
+            this.TP_GTMSA.SuspendLayout();
+            this.CB_GTMSA_BasicSettings.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_Sensitivity_GB_GTMSA_BasicSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_AlarmTimeout_GB_GTMSA_BasicSettings)).BeginInit();
+            this.panel72.SuspendLayout();
+            this.TP_GTSOS.SuspendLayout();
+            this.panel29.SuspendLayout();
+            this.GB_GTSOS_BasicSetting.SuspendLayout();
+            this.panel28.SuspendLayout();
+            this.TP_GTAMB.SuspendLayout();
+            this.CB_GTAMB_OtherSettings.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.CB_GTAMB_BasicSettings.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_AlarmTimeout_GB_GTAMB_BasicSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_TimeUnit_CB_GTAMB_BasicSettings)).BeginInit();
+            this.panel61.SuspendLayout();
+            this.TP_GTALC.SuspendLayout();
+            this.GB_GTALC_OtherSettings.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.panel75.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox10)).BeginInit();
+            this.panel74.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox9)).BeginInit();
+            this.GB_GTALC_BasicSettings.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_AlarmTimeout_GB_GTALC_BasicSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_Timeout_GB_GTALC_BasicSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_Interval_GB_GTALC_BasicSettings)).BeginInit();
+            this.panel73.SuspendLayout();
+            this.TP_GTEMP.SuspendLayout();
+			this.collapsableGroup6.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_AnswerRings_GB_GTEMP_OtherSettings)).BeginInit();
+            this.groupBox7.SuspendLayout();
+            this.GB_GTEMP_MainSettings.SuspendLayout();
+            this.panel76.SuspendLayout();
+            this.TP_GTBND.SuspendLayout();
+            this.GB_GTBND_ParameterSettings.SuspendLayout();
+            this.panel79.SuspendLayout();
+            this.TP_GTPHB.SuspendLayout();
+            this.GB_GTPHB_MainSettings.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_RecordIndex_GB_GTPHB_MainSettings)).BeginInit();
+            this.panel77.SuspendLayout();
+            this.TP_GTRVC.SuspendLayout();
+            this.GB_GTRVC_MainSettings.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_HeadsetSpeech_GB_GTRVC_MainSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_HandsFreeSpeech_GB_GTRVC_MainSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_NormalSpeech_GB_GTRVC_MainSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_HeadsetRingTone_GB_GTRVC_MainSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_NormalRingTone_GB_GTRVC_MainSettings)).BeginInit();
+            this.panel78.SuspendLayout();
+            this.TP_GTTMA.SuspendLayout();
+			this.collapsableGroup8.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.TP_GTSMR.SuspendLayout();
+            this.collapsableGroup2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_SetBitMask_GB_GTSMR_MainSettings)).BeginInit();
+            this.panel3.SuspendLayout();
+            this.TP_GTWLT.SuspendLayout();
+            this.GB_GTWLT_PhoneNumberList.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.collapsableGroup5.SuspendLayout();
+            this.panel6.SuspendLayout();
+            this.PL_CommandRegion.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.TC_Bottom.SuspendLayout();
+            this.TP_FormatView.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDown4)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // MS_Main
+            // 
+            this.MS_Main.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.MS_Main.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.startToolStripMenuItem,
+            this.tToolStripMenuItem,
+            this.helpToolStripMenuItem});
+            this.MS_Main.Location = new System.Drawing.Point(0, 0);
+            this.MS_Main.Name = "MS_Main";
+            this.MS_Main.Padding = new System.Windows.Forms.Padding(7, 2, 0, 2);
+            this.MS_Main.Size = new System.Drawing.Size(1370, 24);
+            this.MS_Main.TabIndex = 3;
+            this.MS_Main.Text = "menuStrip1";
+            // 
+            // startToolStripMenuItem
+            // 
+            this.startToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TSMI_ConnectionSetting});
+            this.startToolStripMenuItem.Name = "startToolStripMenuItem";
+            this.startToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
+            this.startToolStripMenuItem.Text = "Start";
+            // 
+            // TSMI_ConnectionSetting
+            // 
+            this.TSMI_ConnectionSetting.Name = "TSMI_ConnectionSetting";
+            this.TSMI_ConnectionSetting.Size = new System.Drawing.Size(149, 22);
+            this.TSMI_ConnectionSetting.Text = "COM Settings";
+            this.TSMI_ConnectionSetting.Click += new System.EventHandler(this.TSMI_ConnectionSetting_Click);
+            // 
+            // tToolStripMenuItem
+            // 
+            this.tToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TSMI_FastSettingGuide,
+            this.TTSMI_ATLog,
+            this.toolStripSeparator2,
+            this.TSMI_Options});
+            this.tToolStripMenuItem.Name = "tToolStripMenuItem";
+            this.tToolStripMenuItem.Size = new System.Drawing.Size(42, 20);
+            this.tToolStripMenuItem.Text = "Tool";
+            // 
+            // TSMI_FastSettingGuide
+            // 
+            this.TSMI_FastSettingGuide.Name = "TSMI_FastSettingGuide";
+            this.TSMI_FastSettingGuide.Size = new System.Drawing.Size(186, 22);
+            this.TSMI_FastSettingGuide.Text = "Quick Setting Wizard";
+            this.TSMI_FastSettingGuide.Click += new System.EventHandler(this.TSMI_FastSettingGuide_Click);
+            // 
+            // TTSMI_ATLog
+            // 
+            this.TTSMI_ATLog.Name = "TTSMI_ATLog";
+            this.TTSMI_ATLog.Size = new System.Drawing.Size(186, 22);
+            this.TTSMI_ATLog.Text = "Operation Log";
+            this.TTSMI_ATLog.Click += new System.EventHandler(this.TTSMI_ATLog_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(183, 6);
+            // 
+            // TSMI_Options
+            // 
+            this.TSMI_Options.Name = "TSMI_Options";
+            this.TSMI_Options.Size = new System.Drawing.Size(186, 22);
+            this.TSMI_Options.Text = "Options";
+            this.TSMI_Options.Click += new System.EventHandler(this.TSMI_Options_Click);
+            // 
+            // helpToolStripMenuItem
+            // 
+            this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TTSMI_About});
+            this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
+            this.helpToolStripMenuItem.Size = new System.Drawing.Size(45, 20);
+            this.helpToolStripMenuItem.Text = "Help";
+            // 
+            // TTSMI_About
+            // 
+            this.TTSMI_About.Name = "TTSMI_About";
+            this.TTSMI_About.Size = new System.Drawing.Size(105, 22);
+            this.TTSMI_About.Text = "About";
+            this.TTSMI_About.Click += new System.EventHandler(this.TTSMI_About_Click);
+            // 
+            // SS_Main
+            // 
+            this.SS_Main.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SS_Main.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripStatusLabel2,
+            this.TSSL_SystemStatus,
+            this.toolStripStatusLabel4,
+            this.toolStripStatusLabel1,
+            this.TSSB_CurrentStatus});
+            this.SS_Main.Location = new System.Drawing.Point(0, 728);
+            this.SS_Main.Name = "SS_Main";
+            this.SS_Main.Padding = new System.Windows.Forms.Padding(1, 0, 16, 0);
+            this.SS_Main.Size = new System.Drawing.Size(1370, 22);
+            this.SS_Main.TabIndex = 4;
+            this.SS_Main.Text = "statusStrip1";
+            // 
+            // toolStripStatusLabel2
+            // 
+            this.toolStripStatusLabel2.ForeColor = System.Drawing.SystemColors.AppWorkspace;
+            this.toolStripStatusLabel2.Name = "toolStripStatusLabel2";
+            this.toolStripStatusLabel2.Size = new System.Drawing.Size(89, 17);
+            this.toolStripStatusLabel2.Text = "System Status:";
+            // 
+            // TSSL_SystemStatus
+            // 
+            this.TSSL_SystemStatus.Name = "TSSL_SystemStatus";
+            this.TSSL_SystemStatus.Size = new System.Drawing.Size(0, 17);
+            // 
+            // toolStripStatusLabel4
+            // 
+            this.toolStripStatusLabel4.Name = "toolStripStatusLabel4";
+            this.toolStripStatusLabel4.Size = new System.Drawing.Size(10, 17);
+            this.toolStripStatusLabel4.Text = " ";
+            // 
+            // toolStripStatusLabel1
+            // 
+            this.toolStripStatusLabel1.ForeColor = System.Drawing.SystemColors.AppWorkspace;
+            this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
+            this.toolStripStatusLabel1.Size = new System.Drawing.Size(89, 17);
+            this.toolStripStatusLabel1.Text = "Current Status:";
+            // 
+            // TSSB_CurrentStatus
+            // 
+            this.TSSB_CurrentStatus.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TSSB_CurrentStatus.Name = "TSSB_CurrentStatus";
+            this.TSSB_CurrentStatus.Size = new System.Drawing.Size(0, 17);
+            // 
+            // CMS_ATLog
+            // 
+            this.CMS_ATLog.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.CMS_ATLog.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TSMI_ReExecute,
+            this.toolStripSeparator1,
+            this.TSMI_Delete,
+            this.TSMI_DeleteAll,
+            this.toolStripSeparator5,
+            this.TSMI_Export,
+            this.TSMI_ExportAll,
+            this.toolStripSeparator6,
+            this.TSMI_ClearQueue});
+            this.CMS_ATLog.Name = "contextMenuStrip1";
+            this.CMS_ATLog.Size = new System.Drawing.Size(145, 154);
+            this.CMS_ATLog.Opening += new System.ComponentModel.CancelEventHandler(this.CMS_ATLog_Opening);
+            // 
+            // TSMI_ReExecute
+            // 
+            this.TSMI_ReExecute.Name = "TSMI_ReExecute";
+            this.TSMI_ReExecute.Size = new System.Drawing.Size(144, 22);
+            this.TSMI_ReExecute.Text = "Re-Execute";
+            this.TSMI_ReExecute.Click += new System.EventHandler(this.TSMI_ReExecute_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(141, 6);
+            // 
+            // TSMI_Delete
+            // 
+            this.TSMI_Delete.Name = "TSMI_Delete";
+            this.TSMI_Delete.Size = new System.Drawing.Size(144, 22);
+            this.TSMI_Delete.Text = "Delete";
+            this.TSMI_Delete.Click += new System.EventHandler(this.TSMI_Delete_Click);
+            // 
+            // TSMI_DeleteAll
+            // 
+            this.TSMI_DeleteAll.Name = "TSMI_DeleteAll";
+            this.TSMI_DeleteAll.Size = new System.Drawing.Size(144, 22);
+            this.TSMI_DeleteAll.Text = "Delete All";
+            this.TSMI_DeleteAll.Click += new System.EventHandler(this.TSMI_DeleteAll_Click);
+            // 
+            // toolStripSeparator5
+            // 
+            this.toolStripSeparator5.Name = "toolStripSeparator5";
+            this.toolStripSeparator5.Size = new System.Drawing.Size(141, 6);
+            // 
+            // TSMI_Export
+            // 
+            this.TSMI_Export.Name = "TSMI_Export";
+            this.TSMI_Export.Size = new System.Drawing.Size(144, 22);
+            this.TSMI_Export.Text = "Export";
+            this.TSMI_Export.Click += new System.EventHandler(this.TSMI_Export_Click);
+            // 
+            // TSMI_ExportAll
+            // 
+            this.TSMI_ExportAll.Name = "TSMI_ExportAll";
+            this.TSMI_ExportAll.Size = new System.Drawing.Size(144, 22);
+            this.TSMI_ExportAll.Text = "Export All";
+            this.TSMI_ExportAll.Click += new System.EventHandler(this.TSMI_ExportAll_Click);
+            // 
+            // toolStripSeparator6
+            // 
+            this.toolStripSeparator6.Name = "toolStripSeparator6";
+            this.toolStripSeparator6.Size = new System.Drawing.Size(141, 6);
+            // 
+            // TSMI_ClearQueue
+            // 
+            this.TSMI_ClearQueue.Name = "TSMI_ClearQueue";
+            this.TSMI_ClearQueue.Size = new System.Drawing.Size(144, 22);
+            this.TSMI_ClearQueue.Text = "Clear Queue";
+            this.TSMI_ClearQueue.Click += new System.EventHandler(this.TSMI_ClearQueue_Click);
+            // 
+            // textBox31
+            // 
+            this.textBox31.Location = new System.Drawing.Point(132, 140);
+            this.textBox31.Name = "textBox31";
+            this.textBox31.PasswordChar = '*';
+            this.textBox31.Size = new System.Drawing.Size(109, 21);
+            this.textBox31.TabIndex = 15;
+            // 
+            // label45
+            // 
+            this.label45.AutoSize = true;
+            this.label45.Location = new System.Drawing.Point(208, 115);
+            this.label45.Name = "label45";
+            this.label45.Size = new System.Drawing.Size(29, 12);
+            this.label45.TabIndex = 14;
+            this.label45.Text = "days";
+            // 
+            // label46
+            // 
+            this.label46.AutoSize = true;
+            this.label46.Location = new System.Drawing.Point(208, 88);
+            this.label46.Name = "label46";
+            this.label46.Size = new System.Drawing.Size(47, 12);
+            this.label46.TabIndex = 11;
+            this.label46.Text = "minutes";
+            // 
+            // label47
+            // 
+            this.label47.AutoSize = true;
+            this.label47.Location = new System.Drawing.Point(16, 144);
+            this.label47.Name = "label47";
+            this.label47.Size = new System.Drawing.Size(35, 12);
+            this.label47.TabIndex = 9;
+            this.label47.Text = "Time:";
+            // 
+            // label48
+            // 
+            this.label48.AutoSize = true;
+            this.label48.Location = new System.Drawing.Point(15, 117);
+            this.label48.Name = "label48";
+            this.label48.Size = new System.Drawing.Size(59, 12);
+            this.label48.TabIndex = 8;
+            this.label48.Text = "Interval:";
+            // 
+            // label49
+            // 
+            this.label49.AutoSize = true;
+            this.label49.Location = new System.Drawing.Point(15, 89);
+            this.label49.Name = "label49";
+            this.label49.Size = new System.Drawing.Size(119, 12);
+            this.label49.TabIndex = 7;
+            this.label49.Text = "Ignition Frequency:";
+            // 
+            // comboBox8
+            // 
+            this.comboBox8.FormattingEnabled = true;
+            this.comboBox8.Location = new System.Drawing.Point(131, 53);
+            this.comboBox8.Name = "comboBox8";
+            this.comboBox8.Size = new System.Drawing.Size(183, 20);
+            this.comboBox8.TabIndex = 6;
+            // 
+            // textBox32
+            // 
+            this.textBox32.Location = new System.Drawing.Point(131, 26);
+            this.textBox32.Name = "textBox32";
+            this.textBox32.PasswordChar = '*';
+            this.textBox32.Size = new System.Drawing.Size(182, 21);
+            this.textBox32.TabIndex = 5;
+            // 
+            // label51
+            // 
+            this.label51.AutoSize = true;
+            this.label51.Location = new System.Drawing.Point(15, 59);
+            this.label51.Name = "label51";
+            this.label51.Size = new System.Drawing.Size(35, 12);
+            this.label51.TabIndex = 1;
+            this.label51.Text = "Mode:";
+            // 
+            // label52
+            // 
+            this.label52.AutoSize = true;
+            this.label52.Location = new System.Drawing.Point(15, 30);
+            this.label52.Name = "label52";
+            this.label52.Size = new System.Drawing.Size(59, 12);
+            this.label52.TabIndex = 0;
+            this.label52.Text = "Password:";
+            // 
+            // comboBox15
+            // 
+            this.comboBox15.FormattingEnabled = true;
+            this.comboBox15.Items.AddRange(new object[] {
+            "Get the GPS related information via message",
+            "Request unit to report its current position immediately via message",
+            "Get the current configuration of unit via message",
+            "Reboot unit.",
+            "Reset all parameters to factory setting.",
+            "Power off unit.",
+            "Get the ICCID of the SIM card which is being used by unit via message",
+            "Get the current GSM signal level of unit via message",
+            "Get the version information of unit via message",
+            "Get the battery level and adapter status of unit via message",
+            "Get status of all the IO ports via message",
+            "Get the time zone settings via message"});
+            this.comboBox15.Location = new System.Drawing.Point(115, 56);
+            this.comboBox15.Name = "comboBox15";
+            this.comboBox15.Size = new System.Drawing.Size(383, 20);
+            this.comboBox15.TabIndex = 6;
+            // 
+            // textBox43
+            // 
+            this.textBox43.Location = new System.Drawing.Point(115, 27);
+            this.textBox43.Name = "textBox43";
+            this.textBox43.PasswordChar = '*';
+            this.textBox43.Size = new System.Drawing.Size(182, 21);
+            this.textBox43.TabIndex = 5;
+            // 
+            // label83
+            // 
+            this.label83.AutoSize = true;
+            this.label83.Location = new System.Drawing.Point(15, 60);
+            this.label83.Name = "label83";
+            this.label83.Size = new System.Drawing.Size(77, 12);
+            this.label83.TabIndex = 1;
+            this.label83.Text = "Sub Command:";
+            // 
+            // label84
+            // 
+            this.label84.AutoSize = true;
+            this.label84.Location = new System.Drawing.Point(15, 31);
+            this.label84.Name = "label84";
+            this.label84.Size = new System.Drawing.Size(59, 12);
+            this.label84.TabIndex = 0;
+            this.label84.Text = "Password:";
+            // 
+            // TT_Main
+            // 
+            this.TT_Main.AutoPopDelay = 10000;
+            this.TT_Main.InitialDelay = 500;
+            this.TT_Main.IsBalloon = true;
+            this.TT_Main.ReshowDelay = 1000;
+            this.TT_Main.ToolTipTitle = "MiniHelp";
+            this.TT_Main.UseAnimation = false;
+            this.TT_Main.UseFading = false;
+            this.TT_Main.Popup += new System.Windows.Forms.PopupEventHandler(this.TT_Main_Popup);
+            // 
+            // TS_Main
+            // 
+            this.TS_Main.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.TS_Main.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TSB_Connection,
+            this.TSB_ATCommandLog,
+            this.TSB_QuickSettingWizard,
+            this.toolStripSeparator3,
+            this.TSSB_RealAll,
+            this.TSSB_ExecuteAll,
+            this.TSB_SaveAllConfiguration,
+            this.toolStripSeparator4,
+            this.TSB_ShowRawView,
+            this.TSB_SwitchConnection,
+            this.TSB_WarningCount});
+            this.TS_Main.Location = new System.Drawing.Point(0, 24);
+            this.TS_Main.Name = "TS_Main";
+            this.TS_Main.Size = new System.Drawing.Size(1370, 25);
+            this.TS_Main.TabIndex = 8;
+            this.TS_Main.Text = "toolStrip1";
+            // 
+            // TSB_Connection
+            // 
+            this.TSB_Connection.Image = ((System.Drawing.Image)(resources.GetObject("TSB_Connection.Image")));
+            this.TSB_Connection.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TSB_Connection.Name = "TSB_Connection";
+            this.TSB_Connection.Size = new System.Drawing.Size(102, 22);
+            this.TSB_Connection.Text = "COM Settings";
+            this.TSB_Connection.Click += new System.EventHandler(this.TSB_Connection_Click);
+            // 
+            // TSB_ATCommandLog
+            // 
+            this.TSB_ATCommandLog.Image = ((System.Drawing.Image)(resources.GetObject("TSB_ATCommandLog.Image")));
+            this.TSB_ATCommandLog.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TSB_ATCommandLog.Name = "TSB_ATCommandLog";
+            this.TSB_ATCommandLog.Size = new System.Drawing.Size(105, 22);
+            this.TSB_ATCommandLog.Text = "Operation Log";
+            this.TSB_ATCommandLog.Click += new System.EventHandler(this.TSB_ATCommandLog_Click);
+            // 
+            // TSB_QuickSettingWizard
+            // 
+            this.TSB_QuickSettingWizard.Image = ((System.Drawing.Image)(resources.GetObject("TSB_QuickSettingWizard.Image")));
+            this.TSB_QuickSettingWizard.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TSB_QuickSettingWizard.Name = "TSB_QuickSettingWizard";
+            this.TSB_QuickSettingWizard.Size = new System.Drawing.Size(139, 22);
+            this.TSB_QuickSettingWizard.Text = "Quick Setting Wizard";
+            this.TSB_QuickSettingWizard.Click += new System.EventHandler(this.TSB_QuickSettingWizard_Click);
+            // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(6, 25);
+            // 
+            // TSSB_RealAll
+            // 
+            this.TSSB_RealAll.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TSB_RealAllConfiguration,
+            this.TSB_RealAllConfigurationFromFile});
+            this.TSSB_RealAll.Image = ((System.Drawing.Image)(resources.GetObject("TSSB_RealAll.Image")));
+            this.TSSB_RealAll.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TSSB_RealAll.Name = "TSSB_RealAll";
+            this.TSSB_RealAll.Size = new System.Drawing.Size(158, 22);
+            this.TSSB_RealAll.Text = "Read All Configuration";
+            // 
+            // TSB_RealAllConfiguration
+            // 
+            this.TSB_RealAllConfiguration.Name = "TSB_RealAllConfiguration";
+            this.TSB_RealAllConfiguration.Size = new System.Drawing.Size(234, 22);
+            this.TSB_RealAllConfiguration.Text = "Read From Device";
+            this.TSB_RealAllConfiguration.Click += new System.EventHandler(this.TSB_RealAllConfiguration_Click);
+            // 
+            // TSB_RealAllConfigurationFromFile
+            // 
+            this.TSB_RealAllConfigurationFromFile.Name = "TSB_RealAllConfigurationFromFile";
+            this.TSB_RealAllConfigurationFromFile.Size = new System.Drawing.Size(234, 22);
+            this.TSB_RealAllConfigurationFromFile.Text = "Load Configuration From File";
+            this.TSB_RealAllConfigurationFromFile.Click += new System.EventHandler(this.TSB_RealAllConfigurationFromFile_Click);
+            // 
+            // TSSB_ExecuteAll
+            // 
+            this.TSSB_ExecuteAll.Image = ((System.Drawing.Image)(resources.GetObject("TSSB_ExecuteAll.Image")));
+            this.TSSB_ExecuteAll.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TSSB_ExecuteAll.Name = "TSSB_ExecuteAll";
+            this.TSSB_ExecuteAll.Size = new System.Drawing.Size(148, 22);
+            this.TSSB_ExecuteAll.Text = "Send All Configuration";
+            this.TSSB_ExecuteAll.Click += new System.EventHandler(this.TSSB_ExecuteAll_Click);
+            // 
+            // TSB_SaveAllConfiguration
+            // 
+            this.TSB_SaveAllConfiguration.Image = ((System.Drawing.Image)(resources.GetObject("TSB_SaveAllConfiguration.Image")));
+            this.TSB_SaveAllConfiguration.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TSB_SaveAllConfiguration.Name = "TSB_SaveAllConfiguration";
+            this.TSB_SaveAllConfiguration.Size = new System.Drawing.Size(146, 22);
+            this.TSB_SaveAllConfiguration.Text = "Save All Configuration";
+            this.TSB_SaveAllConfiguration.Click += new System.EventHandler(this.TSB_SaveAllConfiguration_Click);
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(6, 25);
+            // 
+            // TSB_ShowRawView
+            // 
+            this.TSB_ShowRawView.Image = ((System.Drawing.Image)(resources.GetObject("TSB_ShowRawView.Image")));
+            this.TSB_ShowRawView.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TSB_ShowRawView.Name = "TSB_ShowRawView";
+            this.TSB_ShowRawView.Size = new System.Drawing.Size(83, 22);
+            this.TSB_ShowRawView.Text = "COM View";
+            this.TSB_ShowRawView.Visible = false;
+            this.TSB_ShowRawView.Click += new System.EventHandler(this.TSB_ShowRawView_Click);
+            // 
+            // TSB_SwitchConnection
+            // 
+            this.TSB_SwitchConnection.Image = ((System.Drawing.Image)(resources.GetObject("TSB_SwitchConnection.Image")));
+            this.TSB_SwitchConnection.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TSB_SwitchConnection.Name = "TSB_SwitchConnection";
+            this.TSB_SwitchConnection.Size = new System.Drawing.Size(116, 22);
+            this.TSB_SwitchConnection.Text = "Connect to COM";
+            this.TSB_SwitchConnection.Click += new System.EventHandler(this.TSB_SwitchConnection_Click);
+            // 
+            // TSB_WarningCount
+            // 
+            this.TSB_WarningCount.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.TSB_WarningCount.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.TSB_WarningCount.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TSB_WarningCount.Name = "TSB_WarningCount";
+            this.TSB_WarningCount.Size = new System.Drawing.Size(23, 22);
+            this.TSB_WarningCount.Text = "0";
+            this.TSB_WarningCount.Visible = false;
+            // 
+            // TIMER_SendMessage
+            // 
+            this.TIMER_SendMessage.Interval = 200;
+            this.TIMER_SendMessage.Tick += new System.EventHandler(this.TIMER_SendMessage_Tick);
+            // 
+            // TIMER_System
+            // 
+            this.TIMER_System.Tick += new System.EventHandler(this.TIMER_System_Tick);
+            // 
+            // NI_Main
+            // 
+            this.NI_Main.BalloonTipTitle = "GV200 MT";
+            this.NI_Main.Icon = ((System.Drawing.Icon)(resources.GetObject("NI_Main.Icon")));
+            this.NI_Main.Visible = true;
+            this.NI_Main.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.NI_Main_MouseDoubleClick);
+            // 
+            // SC_Top
+            // 
+            this.SC_Top.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SC_Top.Location = new System.Drawing.Point(0, 49);
+            this.SC_Top.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.SC_Top.Name = "SC_Top";
+            this.SC_Top.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // SC_Top.Panel1
+            // 
+            this.SC_Top.Panel1.Controls.Add(this.SC_MainLayout);
+            this.SC_Top.Panel1MinSize = 200;
+            // 
+            // SC_Top.Panel2
+            // 
+            this.SC_Top.Panel2.Controls.Add(this.TC_Bottom);
+            this.SC_Top.Size = new System.Drawing.Size(1370, 679);
+            this.SC_Top.SplitterDistance = 448;
+            this.SC_Top.SplitterWidth = 5;
+            this.SC_Top.TabIndex = 10;
+            // 
+            // SC_MainLayout
+            // 
+            this.SC_MainLayout.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.SC_MainLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SC_MainLayout.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.SC_MainLayout.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SC_MainLayout.IsSplitterFixed = true;
+            this.SC_MainLayout.Location = new System.Drawing.Point(0, 0);
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
         }
-        
-        //Main Form Loaded
-        private void MainForm_Load(object sender, EventArgs e)
-        {
-            Text = string.Format("Welcome - {0} R{1}", Program.SOFTWARE_NAME,Program.SOFTWARE_VER);
-            TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL;
-
-            #region Register USB device plug watcher
-            try
-            {
-
-                //see http://msdn.microsoft.com/en-us/library/windows/desktop/aa394124(v=vs.85).aspx for detials
-                WqlEventQuery q1 = new WqlEventQuery();
-                q1.EventClassName = "__InstanceCreationEvent";
-                q1.Condition = @"TargetInstance ISA 'Win32_USBControllerDevice'";
-                q1.WithinInterval = new TimeSpan(0, 0, 0, 0, 100);
-                MEW_WatchCreation = new ManagementEventWatcher(q1);
-
-                //Register a delegate for event handling
-                MEW_WatchCreation.EventArrived += new EventArrivedEventHandler(MEW_WatchCreation_EventArrived);
-                MEW_WatchCreation.Start();
-
-
-                WqlEventQuery q2 = new WqlEventQuery();
-                q2.EventClassName = "__InstanceDeletionEvent";
-                q2.Condition = @"TargetInstance ISA 'Win32_USBControllerDevice'";
-                q2.WithinInterval = new TimeSpan(0, 0, 0, 0, 100);
-                MEW_WatchDeletion = new ManagementEventWatcher(q2);
-                MEW_WatchDeletion.EventArrived += new EventArrivedEventHandler(MEW_WatchDeletion_EventArrived);
-                MEW_WatchDeletion.Start();
-            }
-            catch (Exception q)
-            {
-                Program.WriteSystemLog(q);
-            }
-            #endregion
-
-
-            TC_MainLayout.ItemSize = new Size(0, 1);
-            SetATLog(false);
-
-            InitMainFormLoad();
-            NI_Main.BalloonTipTitle = Program.SOFTWARE_NAME;
-
-            if (Properties.Settings.Default.LogFilePath == "")
-            {
-                Properties.Settings.Default.LogFilePath = string.Format("{0}\\{1} Logfile.txt", Environment.CurrentDirectory, Program.SOFTWARE_NAME);
-                Properties.Settings.Default.Save();
-            }
-            rcvForm = new RawComView();
-            rcvForm.Opacity = 0;
-            rcvForm.Show();
-            rcvForm.Hide();
-
-            //Try to open the saved comport
-            strPortName = Properties.Settings.Default.LastOpenComPort;
-
-            if (File.Exists(Environment.CurrentDirectory + "\\Config\\MetaData") == true)
-            {
-                string cname = "";
-                try
-                {
-                    #region Load Command Collection
-
-                    XmlDocument xDOC = new XmlDocument();
-                    xDOC.Load(Environment.CurrentDirectory + "\\Config\\MetaData");
-                    XmlElement xRoot = xDOC.DocumentElement;
-
-                    XmlNodeList xNodeList = xRoot.SelectNodes("/ManageTool/ToolTips/ToolTip");
-                    foreach (XmlNode xNodeSub in xNodeList)
-                    {
-                        //format like this "Command_ControlID"
-                        cname = string.Format("{0}_{1}", xNodeSub.Attributes["Command"].Value, xNodeSub.Attributes["ControlID"].Value);
-                        if (dictControlToolTips[cname].GetType().BaseType == typeof(Array))
-                        {
-                            Array xControls = dictControlToolTips[cname] as Array;
-                            foreach (object ctrl in xControls)
-                            {
-                                Control xCtr = ctrl as Control;
-                                xCtr.Tag = xNodeSub.Attributes["Caption"].Value;
-                                xCtr.AccessibleName = xNodeSub.Attributes["Caption"].Value;
-                                TT_Main.SetToolTip(xCtr, xNodeSub.Attributes["Text"].Value.Replace("\\n", Environment.NewLine));
-                            }
-                        }
-                        else
-                        {
-                            Control xCtr = dictControlToolTips[cname] as Control;
-                            xCtr.Tag = xNodeSub.Attributes["Caption"].Value;
-                            xCtr.AccessibleName = xNodeSub.Attributes["Caption"].Value;
-                            TT_Main.SetToolTip(xCtr, xNodeSub.Attributes["Text"].Value.Replace("\\n", Environment.NewLine));
-                        }
-                    }
-                    #endregion
-
-                }
-                catch (Exception rr)
-                {
-                    MessageBox.Show(cname);
-                    Program.WriteSystemLog(rr);
-                }
-            }
-
-            bInitComplete = true;
-
-            #region Open connection setting or the wizard applet
-            OpenConnectionSetting(true);
-            #endregion
-
-            TIMER_SendMessage.Enabled = true;
-            TIMER_System.Enabled = true;
-        }
-        
-        //Main Form Closing
-        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            DisposeComPort();
-
-            if (MEW_WatchCreation != null)
-            {
-                MEW_WatchCreation.Stop();
-                MEW_WatchCreation = null;
-            }
-
-            if (MEW_WatchDeletion != null)
-            {
-                MEW_WatchDeletion.Stop();
-                MEW_WatchDeletion = null;
-            }
-
-            if (rcvForm != null)
-            {
-                rcvForm.Dispose();
-                rcvForm = null;
-            }
-
-            //Save last open com
-            Properties.Settings.Default.LastOpenComPort = strPortName;
-            Properties.Settings.Default.Save();
-        }
- 
-        #region Hotkey processing
-        private void MainForm_Activated(object sender, EventArgs e)
-        {
-            HotKey.RegisterHotKey(Handle, 100, HotKey.KeyModifiers.Ctrl, Keys.L);
-        }
-
-        private void MainForm_Leave(object sender, EventArgs e)
-        {
-            HotKey.UnregisterHotKey(Handle, 100);
-        }
-
-        protected override void WndProc(ref Message m)
-        {
-             switch (m.Msg)
-             {
-                 // The WindowProc procedure receives the WM_HOTKEY message 
-                 // when the user presses a hot key.
-                 case 0x0312:
-                     // The identifier of the hot key is in the 
-                     // wParam member.
-                     int key2 = (int)m.WParam;
-
-                     // Test to determine which hot key was pressed. 
-                     if (key2 == 100)
-                     {
-                         rcvForm.Opacity = 1;
-                         rcvForm.Show();
-                     }
-                     break;
-             }
-             base.WndProc(ref m);
-        }
-        #endregion
-
-        //Open Setting dialog box
-        public void OpenConnectionSetting(bool bStartup)
-        {
-            if (bStartup&&Program.bAutoShowConnectionSetting==false) return;
-            FormCS = new ConnectionSetting(bStartup);
-            switch(FormCS.ShowDialog())
-            {
-                case DialogResult.Cancel:
-                    if (bStartup)
-                        Close();
-                    break;
-                case DialogResult.OK:
-                       
-                    break;
-            }
-            FormCS.Dispose();
-            FormCS=null;
-        }
-
-        public void OpenQuickSettingWizard(bool bStartup)
-        {
-            //Open wizard
-            if (bStartup && Program.bAutoShowQuickSettingWizard == false) return;
-            if (spCOM == null || spCOM.IsOpen==false)
-            {
-                NI_Main.BalloonTipText = "Please configure COM Settings first.";
-                NI_Main.BalloonTipIcon = ToolTipIcon.Warning;
-                NI_Main.ShowBalloonTip(5000);
-                return;
-            }
-
-            FastSettingGuide frm = new FastSettingGuide();
-            frm.ShowDialog();
-            // OpenComPort left the connect-time steps to the start-up wizard.
-            if (bStartup)
-                InitOpenComPort();
-        }
-
-        //Dispose current com port
-        public void DisposeComPort()
-        {
-            if (spCOM != null)
-            {
-                if (spCOM.IsOpen)
-                {
-                    try
-                    {
-                        // A receive handler waiting on this thread in Invoke would keep Close
-                        // waiting for it: new data is turned away and the one running finishes.
-                        m_IsTryToClosePort = true;
-                        while (m_IsReceiving)
-                            Application.DoEvents();
-                        spCOM.DiscardInBuffer();
-                        spCOM.DiscardOutBuffer();
-                        spCOM.Close();
-                        
-                    }
-                    catch (Exception q)
-                    {
-                        Program.WriteSystemLog(q);
-                    }
-                }
-                spCOM = null;
-                Program.Device_MInfo = "N/A";
-                Program.Device_Name = "N/A";
-                Program.Device_IMEI = "N/A";
-                Program.Device_ProtocolVer = "N/A";
-
-                Program.SOFTWARE_MCURVer = "N/A";
-                Program.SOFTWARE_HWVer = "N/A";
-
-                Program.Device_AVer = "0";
-                Program.Device_VVer = "0";
-                Program.Device_SubVersion = "N/A";
-                TSB_SwitchConnection.Text = "Connect to COM";
-                UpdateCurrentStatus("", "", "");
-
-                TSMI_ClearQueue_Click(null,null);
-            }
-        }
-
-        public void OpenComPort(string portName, string baudRate, bool bStartup)
-        {
-            try
-            {
-                this.DisposeComPort();
-
-                if (portName != "") strPortName = portName;
-                if (baudRate != "") strBaudRate = baudRate;
-                if (strPortName == "" || strBaudRate == "") return;
-
-                this.spCOM = new SerialPort(strPortName, int.Parse(strBaudRate), parityMode, iDataBits, stopBits);
-
-                this.spCOM.Encoding = System.Text.Encoding.ASCII;
-                this.spCOM.ReceivedBytesThreshold = 1;
-                this.spCOM.NewLine = "\r";
-                this.spCOM.RtsEnable = true;
-                this.spCOM.DtrEnable = true;
- 
-                this.spCOM.DataReceived += new SerialDataReceivedEventHandler(this.spCOM_DataReceived); //subscribe data received event
-                m_IsTryToClosePort = false;
-                this.spCOM.Open();
-
-                //If opened failed, show alert.
-                if (!spCOM.IsOpen)
-                {
-                    spCOM = null;
-                    NI_Main.BalloonTipText = "Current COM is not available or being used, so you have to configure the com setting again.";
-                    NI_Main.BalloonTipIcon = ToolTipIcon.Warning;
-                    NI_Main.ShowBalloonTip(5000);
-                    return;
-                }
-
-                TSB_SwitchConnection.Text = "Disconnect to COM";
-
-                if (bStartup && Program.bAutoShowQuickSettingWizard)
-                    return;
-
-                InitOpenComPort();
-            }
-            catch (Exception q)
-            {
-                DisposeComPort();
-                new GVMessageBox(string.Format("Sorry, there are some issues with {0}, it can't be opened\r\n{1}", strPortName, q.Message), Program.SOFTWARE_NAME, false).ShowDialog();
-            }
-        }
-
-        public SENDDATA_RESULT SendData(string command)
-        {
-            try
-            {
-                if (spCOM == null || command == "" || spCOM.IsOpen == false)
-                {
-                    return SENDDATA_RESULT.FALSE;
-                }
-
-                spCOM.WriteLine(command);
-                return SENDDATA_RESULT.TRUE;
-            }
-            catch (Exception q)
-            {
-                Program.WriteSystemLog(q);
-                return SENDDATA_RESULT.FAILED;
-            }
-        }
-
-        //To hangle Disconnect USB event
-        private void MEW_WatchDeletion_EventArrived(object sender, EventArrivedEventArgs e)
-        {
-            // The watcher raises this on its own thread; the port and controls are handled on
-            // the window's thread.
-            if (InvokeRequired)
-            {
-                BeginInvoke(new EventArrivedEventHandler(MEW_WatchDeletion_EventArrived), sender, e);
-                return;
-            }
-            if (FormCS!=null)
-                FormCS.RefreshCOMPort();
-                
-           string[] l_comports= SerialPort.GetPortNames();
-           bool bIsLost= true;
-           foreach (String l in l_comports)
-           {
-               if(l==strPortName)
-               {
-                   bIsLost=false;
-                   break;
-               }
-           }
-           
-            if(bIsLost)
-            {
-                DisposeComPort();
-                this.UpdateCurrentStatus("", "", "");
-                NI_Main.BalloonTipText = "The USB wire is pulled out, we lost the connection";
-                NI_Main.BalloonTipIcon = ToolTipIcon.Error;
-                NI_Main.ShowBalloonTip(5000);
-            }
-        }
-
-        //To handle USB connect event
-        private void MEW_WatchCreation_EventArrived(object sender, EventArrivedEventArgs e)
-        {
-            if (FormCS != null)
-                FormCS.RefreshCOMPort();
-
-            NI_Main.BalloonTipText = "We have found new COM ports available";
-            NI_Main.BalloonTipIcon = ToolTipIcon.Info;
-            NI_Main.ShowBalloonTip(5000);
-        }
-
-        //To handle Serial Port data event
-        private void spCOM_DataReceived(object sender, SerialDataReceivedEventArgs e)
-        {
-            if (m_IsTryToClosePort)
-                return;
-
-            m_IsReceiving = true;
-            try
-            {
-                string s_Data = "";
-                try
-                {
-                    if (e.EventType == SerialData.Chars)
-                    {
-                        //Read the data from the stream
-                        s_Data = spCOM.ReadExisting();
-
-                        myParser.Write(s_Data);
-
-                        Sentence nmeaS = null;
-                        while ((nmeaS = myParser.NextSentence()) != null)
-                        {
-                            string p_Data = nmeaS.ToString();
-
-                            //Switch the baud rate when only null lines keep arriving
-                            if (string.IsNullOrEmpty(lastNullStr))
-                                lastNullStr = p_Data;
-                            if (p_Data == "\0\r\n" && lastNullStr == "\0\r\n")
-                            {
-                                nullStrCnt++;
-                                if (nullStrCnt >= 200)
-                                {
-                                    if (spCOM.BaudRate == 115200)
-                                        spCOM.BaudRate = 9600;
-                                    else
-                                        spCOM.BaudRate = 115200;
-                                    nullStrCnt = 0;
-                                    lastNullStr = "";
-                                }
-                                Console.WriteLine(nullStrCnt);
-                            }
-                            lastNullStr = p_Data;
-
-                            if (rcvForm != null)
-                                rcvForm.AppendATLog(p_Data);
-
-                            p_Data = p_Data.Replace("\r", "").Replace("\n", "");
-                            if (p_Data.StartsWith("+") && p_Data.IndexOf(":") > 0)//Response, "+HEAD:body"
-                            {
-                                int dIndex = p_Data.IndexOf(":");
-                                string cmdHead = p_Data.Substring(1, dIndex - 1);
-                                string cmdBody = p_Data.Substring(dIndex + 1);
-
-                                if (p_Data.StartsWith("+GTIDA"))
-                                {
-                                    iExecuteIDACnt++;
-                                    string[] bodys = cmdBody.Split(new char[] { ',' }, 300);
-                                    UpdateReadData(cmdHead, bodys, "");
-                                    if (iExecuteIDACnt == 52)
-                                        iExecuteIDACnt = 0;
-                                }
-                                else
-                                {
-                                    string[] bodys = cmdBody.Split(new char[] { ',' }, 200);
-                                    UpdateReadData(cmdHead, bodys, "");
-                                }
-
-                            }
-                            else if (p_Data == "Password error")
-                            {
-                                this.UpdateExecutiveStatus(p_Data, CommandStatus.PasswordError, "");
-                            }
-                            else if (p_Data == "OK" || p_Data == "ERROR")
-                            {
-                                this.UpdateExecutiveStatus(p_Data, p_Data == "OK" ? CommandStatus.OK : CommandStatus.ERROR, "");
-                            }
-                            else if (p_Data.StartsWith("GT301") && !(p_Data.StartsWith("GT301N_Mcu") || p_Data.StartsWith("GT301Nhw")))
-                            {
-                                Program.Device_SubVersion = p_Data.Substring(p_Data.IndexOf(":")+1);
-                                //example:GT301 Firmware-Ver: GT301Q4T_A02V02SPWA_0831 BD:091105
-                                Regex rx = new Regex(@"(.+)A(\d{2})V(\d{2})(.+)");
-                                Match match = rx.Match(p_Data);
-                                if (match.Success)
-                                {
-                                    Program.Device_Name = match.Groups[1].Value;
-                                    Program.Device_AVer = match.Groups[2].Value;
-                                    Program.Device_VVer = match.Groups[3].Value;
-                                    Program.Device_MInfo = match.Groups[4].Value;
-                                    UpdateCurrentStatus("", "", Program.Device_SubVersion);
-                                }
-                            }
-                            else if (p_Data.StartsWith("GT301N_Mcu"))
-                            {
-                                Program.SOFTWARE_MCURVer = p_Data;
-                                UpdateCurrentStatus("", "", "");
-                            }
-                            else if (p_Data.StartsWith("GT301Nhw"))
-                            {
-                                Program.SOFTWARE_HWVer = p_Data;
-                                UpdateCurrentStatus("", "", "");
-                            }
-                        }
-                    }
-                }
-                catch (Exception o)
-                {
-                    Program.WriteSystemLog(o);
-                }
-            }
-            finally
-            {
-                m_IsReceiving = false;
-                GC.Collect();
-            }
-
-            return;
-
-        }
-
-        public void SetWindowTitle(string title)
-        {
-            Text = string.Format("{0} - {1} R{2}", title, Program.SOFTWARE_NAME,Program.SOFTWARE_VER);
-        }
-
-        //Show or hide the ATLog raw window
-        public void SetATLog(bool bvisible)
-        {
-            SC_Top.Panel2Collapsed = !bvisible;
-            SC_Top.IsSplitterFixed = !bvisible;
-        }
-
-        //Modify the caption of the tooltip dynmaicly.
-        private void TT_Main_Popup(object sender, PopupEventArgs e)
-        {
-            if (e.AssociatedControl.Tag != null)
-            {
-                TT_Main.ToolTipTitle = e.AssociatedControl.Tag as string;
-            }
-            else if (e.AssociatedControl.Parent.Tag != null)
-            {
-                TT_Main.ToolTipTitle = e.AssociatedControl.Parent.Tag as string;
-            }
-            else
-                TT_Main.ToolTipTitle = "Mini Help";
-        }
- 
-        //////////////////////////////////////////////////////////////////////////
-        //Event handlers
-        //////////////////////////////////////////////////////////////////////////
-
-        //Menu Options
-        private void TSMI_ConnectionSetting_Click(object sender, EventArgs e)
-        {
-            OpenConnectionSetting(false);
-        }
-
-        private void TSMI_Options_Click(object sender, EventArgs e)
-        {
-            Options fo = new Options();
-            fo.ShowDialog();
-        }
-
-        private void TTSMI_ATLog_Click(object sender, EventArgs e)
-        {
-            TTSMI_ATLog.Checked = !TTSMI_ATLog.Checked;
-            SetATLog(TTSMI_ATLog.Checked);
-        }
-
-        private void TSMI_FastSettingGuide_Click(object sender, EventArgs e)
-        {
-            OpenQuickSettingWizard(false);
-        }
-
-        private void MainForm_Shown(object sender, EventArgs e)
-        {
-            //Open Quick Setting Applet
-            OpenQuickSettingWizard(true);
-        }
-
-        //ToolStrip controls event handlers.
-        private void TSB_Connection_Click(object sender, EventArgs e)
-        {
-            OpenConnectionSetting(false);
-        }
-
-        private void TSB_ATCommandLog_Click(object sender, EventArgs e)
-        {
-            TTSMI_ATLog_Click(null, null);
-        }
-
-        private void TSB_QuickSettingWizard_Click(object sender, EventArgs e)
-        {
-            OpenQuickSettingWizard(false);
-        }
-
-        void IDisposable.Dispose()
-        {
-            DisposeComPort();
-
-            if (MEW_WatchCreation != null)
-            {
-                MEW_WatchCreation.Stop();
-                MEW_WatchCreation = null;
-            }
-
-            if (MEW_WatchDeletion != null)
-            {
-                MEW_WatchDeletion.Stop();
-                MEW_WatchDeletion = null;
-            }
-
-            if (rcvForm != null)
-            {
-                rcvForm.Dispose();
-                rcvForm = null;
-            }
-
-            myParser = null;
-
-            //Save last open com
-            Properties.Settings.Default.LastOpenComPort = strPortName;
-            Properties.Settings.Default.Save();
-        }
-
-        private void UpdateExecutiveStatus(string status, CommandStatus parm, object nouse)
-        {
-            delegateUpdateStatus es = new delegateUpdateStatus(UpdateExecutiveStatusInner);
-            Invoke(es, new object[] { status, parm, nouse });
-        }
-
-        private void UpdateExecutiveStatusInner(object status, object parm, object nouse)
-        {
-            CommandStatus cstatus = (CommandStatus)parm;
-            if ((atLastCommand != null) && (atLastCommand.Status == CommandStatus.Executing))
-            {
-                if (cstatus != CommandStatus.Timeout)
-                {
-                    switch (atLastCommand.Step)// Execute command step by step.
-                    {
-                        case CommandStep.StopSlowClock:// Stop
-                            {
-                                if (cstatus == CommandStatus.OK)
-                                {
-                                    atLastCommand.Step++;
-                                    iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                    TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL;
-                                    SendData(atLastCommand.Command[(int)atLastCommand.Step]);
-                                    return;
-                                }
-                                else if (cstatus == CommandStatus.ERROR)
-                                {
-                                    iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                    SendData(atLastCommand.Command[(int)atLastCommand.Step]);
-                                    return;
-                                }
-                            }
-                            break;
-                        case CommandStep.ReadVersion:
-                            {
-                                if (cstatus == CommandStatus.OK)
-                                {
-                                    atLastCommand.Step++;
-                                    iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                    SendData(atLastCommand.Command[(int)atLastCommand.Step]);
-                                    return;
-                                }
-                                else if (cstatus == CommandStatus.ERROR)
-                                {
-                                    iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                    SendData(atLastCommand.Command[(int)atLastCommand.Step]);
-                                    return;
-                                }
-                            }
-                            break;
-                        case CommandStep.ReadIMEI:
-                            {
-                                if (cstatus == CommandStatus.OK)
-                                {
-                                    atLastCommand.Step++;
-                                    iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                    SendData(atLastCommand.Command[(int)atLastCommand.Step]);
-                                    return;
-                                }
-                                else if (cstatus == CommandStatus.ERROR)
-                                {
-                                    iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                    SendData(atLastCommand.Command[(int)atLastCommand.Step]);
-                                    return;
-                                }
-                            }
-                            break;
-                        case CommandStep.ReadMcuVersion:
-                            {
-                                if (cstatus == CommandStatus.OK)
-                                {
-                                    atLastCommand.Step++;
-                                    iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                    SendData(atLastCommand.Command[(int)atLastCommand.Step]);
-                                    return;
-                                }
-                                else if (cstatus == CommandStatus.ERROR)
-                                {
-                                    iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                    SendData(atLastCommand.Command[(int)atLastCommand.Step]);
-                                    return;
-                                }
-                            }
-                            break;
-                        case CommandStep.ReadHwVersion:
-                            {
-                                if (cstatus == CommandStatus.OK)
-                                {
-                                    atLastCommand.Step++;
-                                    iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                    SendData(atLastCommand.Command[(int)atLastCommand.Step]);
-                                    return;
-                                }
-                                else if (cstatus == CommandStatus.ERROR)
-                                {
-                                    iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                    SendData(atLastCommand.Command[(int)atLastCommand.Step]);
-                                    return;
-                                }
-                            }
-                            break;
-                        case CommandStep.ExecuteCommand:// Execute
-                            {
-                                if (atLastCommand.Type == CommandType.ComplexCommand)
-                                {
-                                    if (Program.bEnableSlowClockControl)
-                                    {
-                                        if (cstatus == CommandStatus.OK)
-                                        {
-                                            atLastCommand.Step++;
-                                            iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                            SendData(atLastCommand.Command[(int)atLastCommand.Step]);
-                                            return;
-                                        }
-                                    }
-                                    else
-                                    {
-                                        atLastCommand.Status = cstatus;
-                                        atLastCommand.Step = CommandStep.OpenSlowClock;
-                                    }
-                                }
-                                else
-                                {
-                                    if (cstatus == CommandStatus.ERROR && atLastCommand.bForceResendUntilSucceed == true)
-                                    {
-                                        iCommandTimeout = Program.COMMAND_TIMEOUT;
-                                        SendData(atLastCommand.SingleCommand);
-                                        return;
-                                    }
-                                    else
-                                    {
-                                        TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL;
-                                        atLastCommand.Status = cstatus;
-                                    }
-                                }
-                            }
-                            break;
-                        case CommandStep.OpenSlowClock:
-                            {
-                                if (cstatus == CommandStatus.OK)
-                                {
-                                    atLastCommand.CmdStatus = cstatus;
-                                }
-                            }
-                            break;
-                    }
-                }
-                
-                if (atLastCommand.Obj != null)
-                {
-                    if (LVI_lastVisible != null)
-                        LVI_lastVisible.Selected = false;
-
-                    System.Windows.Forms.ListViewItem lvi = ((System.Windows.Forms.ListViewItem)atLastCommand.Obj);
-                    lvi.SubItems[3].Text = status.ToString();
-                    lvi.EnsureVisible();
-                    lvi.Selected = true;
-                    LVI_lastVisible = lvi;
-                }
-
-                if (cstatus != CommandStatus.Executing)
-                {
-                    iCommandTimeout = Program.COMMAND_TIMEOUT;
-                    atLastCommand.Status = cstatus;
-                }
-
-                //Show tips
-                if (!Properties.Settings.Default.HiddenPromptAfterFinished)
-                {
-                    if ((OnExecuteATCommand == null) && atLastCommand.Command[5].Equals("AT") == false && atLastCommand.Text.Equals("Private Command") == false && atLastCommand.bReExecute == false)
-                    {
-                        switch (cstatus)
-                        {
-                            case CommandStatus.OK:
-                                if (atLastCommand.Text.IndexOf("Read") >= 0)
-                                    new GVMessageBox("Read settings successfully", Program.SOFTWARE_NAME, true).ShowDialog();
-                                else
-                                    new GVMessageBox("Save settings successfully", Program.SOFTWARE_NAME, true).ShowDialog();
-                                break;
-                            case CommandStatus.ERROR:
-                            case CommandStatus.Timeout:
-                            case CommandStatus.PasswordError:
-                                new GVMessageBox
-                                (
-                                    string.Format
-                                    (
-                                        "{0} settings failed. The reason is {1}",
-                                        atLastCommand.Text.IndexOf("Read") >= 0 ? "Read" : "Save",
-                                        cstatus.ToString()
-                                    ),
-                                    Program.SOFTWARE_NAME, false
-                                )
-                                .ShowDialog();
-
-                                break;
-                        }
-                    }
-                }
-
-                #region Private Command post-processor
-                if (OnExecuteATCommand != null)// Private command
-                {
-                    OnExecuteATCommand(atLastCommand, cstatus);
-                }
-                #endregion
-
-                bExecuting = cstatus == CommandStatus.Executing;
-            }
-        }
-
-        private void UpdateCurrentStatus(string imei, string ver, string v2)
-        {
-            delegateUpdateStatus es = new delegateUpdateStatus(UpdateCurrentStatusInner);
-            Invoke(es, new object[] { imei, ver,v2 });
-        }
-
-        private void UpdateCurrentStatusInner(object imei, object ver, object v2)
-        {
-            string strComPort = "Nothing";
-            string strComPortStatus = "Opened";
-            if (spCOM != null)
-            {
-                strComPort = spCOM.PortName;
-                strComPortStatus = spCOM.IsOpen ? "Opened" : "Closed";
-            }
-            TSSB_CurrentStatus.Text =
-                string.Format
-                (
-                    "{0} is {1}, IMEI is {2},Software Version is {3}{4}",
-                    strComPort,
-                    strComPortStatus,
-                    imei.ToString()==""?Program.Device_IMEI : imei,
-                    Program.Device_AVer==""?"":"A"+Program.Device_AVer,
-                    Program.Device_VVer==""?"":"V"+Program.Device_VVer
-                );
-
-            if (spCOM != null && spCOM.IsOpen && v2.ToString() != "")
-            {
-                if ((Program.Device_AVer.Equals(Program.FIRMWARE_AVer) == false) || ((Program.Device_VVer.Equals(Program.FIRMWARE_VVer)) == false))
-                {
-                    bool isdevice_bigger = false;
-
-                    if (Int32.Parse(Program.FIRMWARE_AVer) > Int32.Parse(Program.Device_AVer))
-                    {
-                       isdevice_bigger = false;
-                    }
-                    else
-                    {
-                        if (Int32.Parse(Program.FIRMWARE_AVer) == Int32.Parse(Program.Device_AVer))
-                        {
-                            if (Int32.Parse(Program.FIRMWARE_VVer) > Int32.Parse(Program.Device_VVer))
-                            {
-                                isdevice_bigger = false;
-                            }
-                            else
-                                isdevice_bigger = true;
-                        }
-                        else
-                            isdevice_bigger = true;
-                    }
-                    iWarningCount++;
-                    if (iWarningCount <= 1)
-                    {
-                        NI_Main.BalloonTipText = string.Format
-                        (
-                            "Sorry, current firmware version of your unit might be not suitable to work with this version of {0}, {1}.\r\nFor more details, please check 'Help->About'.",
-                            Program.SOFTWARE_NAME,
-                            isdevice_bigger ? "it seems more higher" : "it seems more lower"
-                        );
-                        NI_Main.BalloonTipIcon = ToolTipIcon.Warning;
-                        NI_Main.ShowBalloonTip(5000);
-                    }
-
-                    if (iWarningCount > 0)
-                    {
-                        TSB_WarningCount.Text = iWarningCount.ToString();
-                        TSB_WarningCount.ToolTipText = string.Format("Mismatch version warning", iWarningCount);
-                        TSB_WarningCount.Visible = true;
-                    }
-                }
-                else
-                {
-                    iWarningCount = 0;
-                    TSB_WarningCount.Text = "0";
-                    TSB_WarningCount.Visible = false;
-                }
-            }
-        }
-
-        private void UpdateCommandBox(string cmdHead, object reserved, object nouse)
-        {
-            delegateUpdateStatus es = new delegateUpdateStatus(UpdateCommandBoxInner);
-            Invoke(es, new object[] { cmdHead, reserved, nouse });
-        }
-
-        private void UpdateReadData(string cmdHead, string[] bodys, object nouse)
-        {
-            delegateUpdateStatus es = new delegateUpdateStatus(UpdateReadDataInner);
-            Invoke(es, new object[] { cmdHead, bodys, nouse });
-        }
-
-        #region "AT Command send format"
-
-        //To execute AT Command, by given 'Command head' and 'parameter' and 'type'
-        public string ExecuteCmd(string cmd, string text, CommandType type)
-        {
-            return ExecuteCmd(cmd, text, type, false, 200);
-        }
-
-        //To execute AT Command, by given 'Command head' and 'parameter' and 'type'
-        public string ExecuteCmd(string cmd, string text, CommandType type,bool bForce)
-        {
-            return ExecuteCmd(cmd, text, type, bForce, 200);
-        }
-
-        //To execute AT Command, by given 'Command head' and 'parameter' and 'type'
-        public string ExecuteCmd(string cmd, string text, CommandType type,int iHangupTime)
-        {
-            return ExecuteCmd(cmd, text, type, false,iHangupTime);
-        }
-
-        //To execute AT Command, by given 'Command head' and 'parameter' and 'type'
-        public string ExecuteCmd(string cmd, string text, CommandType type,bool bForce,int iHangupTime)
-        {
-            if ((spCOM == null) || (spCOM.IsOpen == false))
-            {
-                NI_Main.BalloonTipText = "Please configure COM Settings first.";
-                NI_Main.BalloonTipIcon = ToolTipIcon.Warning;
-                NI_Main.ShowBalloonTip(5000);
-                return "";
-            }
-            if ((cmd == "") || (text == "")) return "";
-
-            ATCommand atc = new ATCommand(cmd, text, type);
-            atc.bForceResendUntilSucceed = bForce;
-            atc.iMessageHangup = iHangupTime;
-
-            System.Windows.Forms.ListViewItem lvi = new System.Windows.Forms.ListViewItem
-                (
-                    new string[] 
-                        { 
-                            atc.ID.ToString(), 
-                            atc.Text,
-                            atc.SendTime, 
-                            atc.Result
-                        }
-                );
-
-            lvi.Tag = atc;
-            atc.Obj = lvi;
-            Queue_ATCs.Enqueue(atc);
-
-            return atc.ID.ToString();
-        }
-
-        #endregion
-
-        #region Timer Event handlers
-        private void TIMER_System_Tick(object sender, EventArgs e)
-        {          
-            TSSL_SystemStatus.Text = string.Format("Executing: {0}, Waiting: {1} commands",
-            (atLastCommand != null&&(atLastCommand.Status==CommandStatus.Executing))?atLastCommand.Text : "N/A",
-            Queue_ATCs.Count);
-        }
-
-        private void TIMER_COMHangup_Tick(object sender, EventArgs e)
-        {
-            TSB_SwitchConnection.Enabled = true;
-            TIMER_COMHangup.Enabled = false;
-        }
-        #endregion
-
+		#endregion
     }
 }
