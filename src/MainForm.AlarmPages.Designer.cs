@@ -7,7 +7,11 @@ namespace Torvanor.ManageTool
 
     partial class MainForm
     {
-		private void InitializeComponentPart3()
+		/// <summary>
+		/// Lays out the rest of the GTTRI page and the geo-fence, non-movement, push button, real
+		/// time operation, motion sensor and SOS pages, up to where InitializeCallPages goes on.
+		/// </summary>
+		private void InitializeAlarmPages()
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.NUD_MovementSendNumber_GB_GTTRI_BasicSettings.TabIndex = 23;
@@ -232,7 +236,7 @@ namespace Torvanor.ManageTool
             this.GB_GTGEO_GeoFenceSetting.Caption = "GeoFence Settings";
             this.GB_GTGEO_GeoFenceSetting.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
             this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.label89);
-            this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings);
+            this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting);
             this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.label381);
             this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.NUD_Longitude_GB_GTGEO_GeoFenceSetting);
             this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.NUD_Latitude_GB_GTGEO_GeoFenceSetting);
@@ -259,16 +263,16 @@ namespace Torvanor.ManageTool
             this.label89.Size = new System.Drawing.Size(54, 15);
             this.label89.TabIndex = 4;
             this.label89.Text = "Latitude:";
-            this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings.FormattingEnabled = true;
-            this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings.Items.AddRange(new object[] {
+            this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.FormattingEnabled = true;
+            this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.Items.AddRange(new object[] {
             "1: Reports when enters the Geo-Fence.",
             "2: Reports when leaves the Geo-Fence.",
             "3: Reports when enters or leaves the Geo-Fence."});
-            this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings.Location = new System.Drawing.Point(418, 93);
-            this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings.Name = "CB_GeofenceType_GB_GTGEO_GeoFenceSettings";
-            this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings.Size = new System.Drawing.Size(306, 23);
-            this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings.TabIndex = 18;
+            this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.Location = new System.Drawing.Point(418, 93);
+            this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.Name = "CB_GeofenceType_GB_GTGEO_GeoFenceSetting";
+            this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.Size = new System.Drawing.Size(306, 23);
+            this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.TabIndex = 18;
             this.label381.AutoSize = true;
             this.label381.Location = new System.Drawing.Point(307, 96);
             this.label381.Name = "label381";
@@ -631,7 +635,7 @@ namespace Torvanor.ManageTool
             this.label450.Size = new System.Drawing.Size(148, 15);
             this.label450.TabIndex = 0;
             this.label450.Text = "Non Movement Detection";
-            this.TP_GTPBA.Controls.Add(this.GB_GTPBB_MainSettings);
+            this.TP_GTPBA.Controls.Add(this.GB_GTPBA_MainSettings);
             this.TP_GTPBA.Controls.Add(this.panel71);
             this.TP_GTPBA.Location = new System.Drawing.Point(4, 34);
             this.TP_GTPBA.Name = "TP_GTPBA";
@@ -640,19 +644,19 @@ namespace Torvanor.ManageTool
             this.TP_GTPBA.TabIndex = 29;
             this.TP_GTPBA.Text = "GTPBA";
             this.TP_GTPBA.UseVisualStyleBackColor = true;
-            this.GB_GTPBB_MainSettings.Caption = "Main Settings";
-            this.GB_GTPBB_MainSettings.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.GB_GTPBB_MainSettings.Controls.Add(this.label389);
-            this.GB_GTPBB_MainSettings.Controls.Add(this.CB_ButtonID_GB_GTPBA_MainSettings);
-            this.GB_GTPBB_MainSettings.Controls.Add(this.CB_Mode_GB_GTPBA_MainSettings);
-            this.GB_GTPBB_MainSettings.Controls.Add(this.label393);
-            this.GB_GTPBB_MainSettings.Controls.Add(this.CB_SendLastPosition_GB_GTPBA_MainSettings);
-            this.GB_GTPBB_MainSettings.Dock = System.Windows.Forms.DockStyle.Top;
-            this.GB_GTPBB_MainSettings.ExpandToSize = new System.Drawing.Size(0, 0);
-            this.GB_GTPBB_MainSettings.Location = new System.Drawing.Point(3, 48);
-            this.GB_GTPBB_MainSettings.Name = "GB_GTPBB_MainSettings";
-            this.GB_GTPBB_MainSettings.Size = new System.Drawing.Size(1120, 111);
-            this.GB_GTPBB_MainSettings.TabIndex = 1;
+            this.GB_GTPBA_MainSettings.Caption = "Main Settings";
+            this.GB_GTPBA_MainSettings.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.GB_GTPBA_MainSettings.Controls.Add(this.label389);
+            this.GB_GTPBA_MainSettings.Controls.Add(this.CB_ButtonID_GB_GTPBA_MainSettings);
+            this.GB_GTPBA_MainSettings.Controls.Add(this.CB_Mode_GB_GTPBA_MainSettings);
+            this.GB_GTPBA_MainSettings.Controls.Add(this.label393);
+            this.GB_GTPBA_MainSettings.Controls.Add(this.CB_SendLastPosition_GB_GTPBA_MainSettings);
+            this.GB_GTPBA_MainSettings.Dock = System.Windows.Forms.DockStyle.Top;
+            this.GB_GTPBA_MainSettings.ExpandToSize = new System.Drawing.Size(0, 0);
+            this.GB_GTPBA_MainSettings.Location = new System.Drawing.Point(3, 48);
+            this.GB_GTPBA_MainSettings.Name = "GB_GTPBA_MainSettings";
+            this.GB_GTPBA_MainSettings.Size = new System.Drawing.Size(1120, 111);
+            this.GB_GTPBA_MainSettings.TabIndex = 1;
             this.label389.AutoSize = true;
             this.label389.Location = new System.Drawing.Point(15, 39);
             this.label389.Name = "label389";
@@ -825,7 +829,7 @@ namespace Torvanor.ManageTool
             this.label248.TabIndex = 18;
             this.label248.Text = "Real Time Operation";
             this.TP_GTMSA.AutoScroll = true;
-            this.TP_GTMSA.Controls.Add(this.CB_GTMSA_BasicSettings);
+            this.TP_GTMSA.Controls.Add(this.GB_GTMSA_BasicSettings);
             this.TP_GTMSA.Controls.Add(this.panel72);
             this.TP_GTMSA.Location = new System.Drawing.Point(4, 34);
             this.TP_GTMSA.Name = "TP_GTMSA";
@@ -834,24 +838,24 @@ namespace Torvanor.ManageTool
             this.TP_GTMSA.TabIndex = 30;
             this.TP_GTMSA.Text = "GTMSA";
             this.TP_GTMSA.UseVisualStyleBackColor = true;
-            this.CB_GTMSA_BasicSettings.Caption = "Basic Settings";
-            this.CB_GTMSA_BasicSettings.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.CB_GTMSA_BasicSettings.Controls.Add(this.CLB_Mode_GB_GTMSA_BasicSettings);
-            this.CB_GTMSA_BasicSettings.Controls.Add(this.label397);
-            this.CB_GTMSA_BasicSettings.Controls.Add(this.NUD_Sensitivity_GB_GTMSA_BasicSettings);
-            this.CB_GTMSA_BasicSettings.Controls.Add(this.label401);
-            this.CB_GTMSA_BasicSettings.Controls.Add(this.label398);
-            this.CB_GTMSA_BasicSettings.Controls.Add(this.CB_SendLastPosition_GB_GTMSA_BasicSettings);
-            this.CB_GTMSA_BasicSettings.Controls.Add(this.TB_FallingCall_GB_GTMSA_BasicSettings);
-            this.CB_GTMSA_BasicSettings.Controls.Add(this.label399);
-            this.CB_GTMSA_BasicSettings.Controls.Add(this.NUD_AlarmTimeout_GB_GTMSA_BasicSettings);
-            this.CB_GTMSA_BasicSettings.Controls.Add(this.label400);
-            this.CB_GTMSA_BasicSettings.Dock = System.Windows.Forms.DockStyle.Top;
-            this.CB_GTMSA_BasicSettings.ExpandToSize = new System.Drawing.Size(0, 0);
-            this.CB_GTMSA_BasicSettings.Location = new System.Drawing.Point(3, 48);
-            this.CB_GTMSA_BasicSettings.Name = "CB_GTMSA_BasicSettings";
-            this.CB_GTMSA_BasicSettings.Size = new System.Drawing.Size(1120, 311);
-            this.CB_GTMSA_BasicSettings.TabIndex = 1;
+            this.GB_GTMSA_BasicSettings.Caption = "Basic Settings";
+            this.GB_GTMSA_BasicSettings.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
+            this.GB_GTMSA_BasicSettings.Controls.Add(this.CLB_Mode_GB_GTMSA_BasicSettings);
+            this.GB_GTMSA_BasicSettings.Controls.Add(this.label397);
+            this.GB_GTMSA_BasicSettings.Controls.Add(this.NUD_Sensitivity_GB_GTMSA_BasicSettings);
+            this.GB_GTMSA_BasicSettings.Controls.Add(this.label401);
+            this.GB_GTMSA_BasicSettings.Controls.Add(this.label398);
+            this.GB_GTMSA_BasicSettings.Controls.Add(this.CB_SendLastPosition_GB_GTMSA_BasicSettings);
+            this.GB_GTMSA_BasicSettings.Controls.Add(this.TB_FallingCall_GB_GTMSA_BasicSettings);
+            this.GB_GTMSA_BasicSettings.Controls.Add(this.label399);
+            this.GB_GTMSA_BasicSettings.Controls.Add(this.NUD_AlarmTimeout_GB_GTMSA_BasicSettings);
+            this.GB_GTMSA_BasicSettings.Controls.Add(this.label400);
+            this.GB_GTMSA_BasicSettings.Dock = System.Windows.Forms.DockStyle.Top;
+            this.GB_GTMSA_BasicSettings.ExpandToSize = new System.Drawing.Size(0, 0);
+            this.GB_GTMSA_BasicSettings.Location = new System.Drawing.Point(3, 48);
+            this.GB_GTMSA_BasicSettings.Name = "GB_GTMSA_BasicSettings";
+            this.GB_GTMSA_BasicSettings.Size = new System.Drawing.Size(1120, 311);
+            this.GB_GTMSA_BasicSettings.TabIndex = 1;
             this.CLB_Mode_GB_GTMSA_BasicSettings.CheckOnClick = true;
             this.CLB_Mode_GB_GTMSA_BasicSettings.FormattingEnabled = true;
             this.CLB_Mode_GB_GTMSA_BasicSettings.Items.AddRange(new object[] {
@@ -988,7 +992,7 @@ namespace Torvanor.ManageTool
             this.GB_GTSOS_BasicSetting.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
             this.GB_GTSOS_BasicSetting.Controls.Add(this.CB_Mode_GB_GTSOS_BasicSetting);
             this.GB_GTSOS_BasicSetting.Controls.Add(this.label136);
-            this.GB_GTSOS_BasicSetting.Controls.Add(this.CB_SendLastPosition_GB_GTSOS_BasicSettings);
+            this.GB_GTSOS_BasicSetting.Controls.Add(this.CB_SendLastPosition_GB_GTSOS_BasicSetting);
             this.GB_GTSOS_BasicSetting.Controls.Add(this.TB_SOSNumber_GB_GTSOS_BasicSetting);
             this.GB_GTSOS_BasicSetting.Controls.Add(this.label144);
             this.GB_GTSOS_BasicSetting.Dock = System.Windows.Forms.DockStyle.Top;

@@ -18,7 +18,7 @@ namespace Torvanor.ManageTool
 		/// itself and reports the result. Commands still left in dicCommands at that point are the
 		/// ones that did not return OK.
 		/// </summary>
-		private void MainForm_OnExecuteATCommand2(ATCommand atc, CommandStatus bSuccess)
+		private void MainForm_OnExecuteATCommand_WriteAll(ATCommand atc, CommandStatus bSuccess)
 		{
             // Only commands registered in this batch are counted, and a default status means
             // nothing has been settled yet, so it must not advance the counter. A failed command
@@ -44,7 +44,7 @@ namespace Torvanor.ManageTool
             if (iExecutiveCommandCounter == iTotalExecutiveCommandCounter)
             {
                 TSSB_ExecuteAll.Enabled = true;
-                TSSB_RealAll.Enabled = true;
+                TSSB_ReadAll.Enabled = true;
                 btnExecuteCmd.Enabled = true;
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
@@ -59,7 +59,7 @@ namespace Torvanor.ManageTool
                 }
                 // Unsubscribing with a new delegate instance still removes the handler, because
                 // delegate equality compares target and method.
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_WriteAll);
                 // An empty dictionary means every batch command returned OK; otherwise the count
                 // is the number that failed, for example 40 sent and 3 failed gives "there are 3
                 // incomplete commands".
@@ -75,9 +75,9 @@ namespace Torvanor.ManageTool
 		}
 		/// <summary>
 		/// Queues a read of every setting in one go. Each queued command's ID is stored in
-		/// dicCommands, and MainForm_OnExecuteATCommand settles them as results arrive.
+		/// dicCommands, and MainForm_OnExecuteATCommand_ReadAll settles them as results arrive.
 		/// </summary>
-		private void TSB_RealAllConfiguration_Click(object sender, EventArgs e)
+		private void TSB_ReadAllConfiguration_Click(object sender, EventArgs e)
 		{
             // Nothing is queued without an open port; the user only sees a tray balloon for 5000
             // ms.
@@ -93,8 +93,8 @@ namespace Torvanor.ManageTool
             dicCommands.Clear();
             // Removing before adding keeps exactly one subscription, so repeated clicks do not
             // make each result count twice.
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_ReadAll);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_ReadAll);
             // ExecuteCmd returns an empty string when no ID is issued; such commands are never
             // added, so they do not hold up the completion count.
             string strATID = "";
@@ -157,7 +157,7 @@ namespace Torvanor.ManageTool
             // enabled and no total is set.
             if (dicCommands.Count > 0)
             {
-                TSSB_RealAll.Enabled = false;
+                TSSB_ReadAll.Enabled = false;
                 TSSB_ExecuteAll.Enabled = false;
                 // Only on these two tabs is the single-command button disabled during the batch;
                 // everywhere else it stays usable.
@@ -176,7 +176,7 @@ namespace Torvanor.ManageTool
 		/// It also restores the command box for the tab currently shown, since the read results may
 		/// have changed it.
 		/// </summary>
-		private void MainForm_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
+		private void MainForm_OnExecuteATCommand_ReadAll(ATCommand atc, CommandStatus bSuccess)
 		{
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != default(CommandStatus))
 			{
@@ -189,13 +189,13 @@ namespace Torvanor.ManageTool
 			}
 			if(iExecutiveCommandCounter == iTotalExecutiveCommandCounter)
 			{
-                TSSB_RealAll.Enabled = true;
+                TSSB_ReadAll.Enabled = true;
                 TSSB_ExecuteAll.Enabled = true;
                 btnExecuteCmd.Enabled = true;
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_ReadAll);
                 // Only tabs that have an entry in dicCommandList have their command text
                 // refreshed.
                 if (dicCommandList.ContainsKey(TC_MainLayout.SelectedTab.Text))
@@ -222,7 +222,7 @@ namespace Torvanor.ManageTool
 		/// device; only controls and cached lists are filled, and each command box is rebuilt from
 		/// them.
 		/// </summary>
-		private void TSB_RealAllConfigurationFromFile_Click(object sender, EventArgs e)
+		private void TSB_ReadAllConfigurationFromFile_Click(object sender, EventArgs e)
 		{
 			OpenFileDialog ofd = new OpenFileDialog();
 			ofd.Filter = "Config File|*.gt301|Other File (*.*)|*.*";
@@ -356,7 +356,7 @@ namespace Torvanor.ManageTool
 								}
 								if(int.TryParse(xmlChild.Attributes["MovementDetectMode"].InnerText, out iTempValue) == true)
 								{
-									CB_MovementDatectMode_GB_GTTRI_BasicSettings.Checked = (iTempValue > 0);
+									CB_MovementDetectMode_GB_GTTRI_BasicSettings.Checked = (iTempValue > 0);
 								}
 								if(int.TryParse(xmlChild.Attributes["MovementSpeed"].InnerText, out iTempValue) == true)
 								{
@@ -522,7 +522,7 @@ namespace Torvanor.ManageTool
                                 NUD_Longitude_GB_GTGEO_GeoFenceSetting.Value = _READDATA_GTGEO_ITEM.Longitude;
                                 NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = _READDATA_GTGEO_ITEM.Radius;
                                 NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value = _READDATA_GTGEO_ITEM.CheckInterval;
-                                CB_GeofenceType_GB_GTGEO_GeoFenceSettings.SelectedIndex = _READDATA_GTGEO_ITEM.GeofenceType - 1;
+                                CB_GeofenceType_GB_GTGEO_GeoFenceSetting.SelectedIndex = _READDATA_GTGEO_ITEM.GeofenceType - 1;
 								break;
 							case "GTSOS":
 								if(int.TryParse(xmlChild.Attributes["Mode"].InnerText, out iTempValue) == true)
@@ -531,7 +531,7 @@ namespace Torvanor.ManageTool
 								}
 								if(int.TryParse(xmlChild.Attributes["SendLastPosition"].InnerText, out iTempValue) == true)
 								{
-									CB_SendLastPosition_GB_GTSOS_BasicSettings.Checked = (iTempValue > 0);
+									CB_SendLastPosition_GB_GTSOS_BasicSetting.Checked = (iTempValue > 0);
 								}
 								TB_SOSNumber_GB_GTSOS_BasicSetting.Text = xmlChild.Attributes["SOSNumber"].InnerText;
 								break;
@@ -596,10 +596,10 @@ namespace Torvanor.ManageTool
                                 // The entry is looked up using the current combo selection, and
                                 // the combo is then moved to that entry's stored WhiteCallId, so
                                 // the two can differ.
-                                READDATA_GTWLT_White_Call _READDATA_GTWLT_White_Call = READDATA_GTWLT_White_Call_List[CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.SelectedIndex];
-                                CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.SelectedIndex = _READDATA_GTWLT_White_Call.WhiteCallId;
+                                READDATA_GTWLT_White_Call _READDATA_GTWLT_White_Call = READDATA_GTWLT_White_Call_List[CB_WhiteCallId_GB_GTWLT_MainSetting.SelectedIndex];
+                                CB_WhiteCallId_GB_GTWLT_MainSetting.SelectedIndex = _READDATA_GTWLT_White_Call.WhiteCallId;
                                 CB_Mode_GB_GTWLT_MainSetting.SelectedIndex = _READDATA_GTWLT_White_Call.Mode;
-                                TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting.Text = _READDATA_GTWLT_White_Call.PhoneNumber;
+                                TB_PhoneNumber_GB_GTWLT_PhoneNumberList.Text = _READDATA_GTWLT_White_Call.PhoneNumber;
 								break;
 
 						}

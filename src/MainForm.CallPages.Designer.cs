@@ -19,7 +19,7 @@ namespace Torvanor.ManageTool
 	/// Lays out the SOS, AMBER, alive-check, emergency, SIM-binding and phonebook pages with their
 	/// default values.
 	/// </summary>
-	private void InitializeComponentPart4()
+	private void InitializeCallPages()
 	{
 		System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 		this.CB_Mode_GB_GTSOS_BasicSetting.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -47,17 +47,17 @@ namespace Torvanor.ManageTool
 		this.label136.TabIndex = 18;
 		this.label136.Text = "Mode:";
 		// 
-		// CB_SendLastPosition_GB_GTSOS_BasicSettings
+		// CB_SendLastPosition_GB_GTSOS_BasicSetting
 		// 
-		this.CB_SendLastPosition_GB_GTSOS_BasicSettings.AutoSize = true;
-		this.CB_SendLastPosition_GB_GTSOS_BasicSettings.Checked = true;
-		this.CB_SendLastPosition_GB_GTSOS_BasicSettings.CheckState = System.Windows.Forms.CheckState.Checked;
-		this.CB_SendLastPosition_GB_GTSOS_BasicSettings.Location = new System.Drawing.Point(353, 67);
-		this.CB_SendLastPosition_GB_GTSOS_BasicSettings.Name = "CB_SendLastPosition_GB_GTSOS_BasicSettings";
-		this.CB_SendLastPosition_GB_GTSOS_BasicSettings.Size = new System.Drawing.Size(125, 19);
-		this.CB_SendLastPosition_GB_GTSOS_BasicSettings.TabIndex = 19;
-		this.CB_SendLastPosition_GB_GTSOS_BasicSettings.Text = "Send last position";
-		this.CB_SendLastPosition_GB_GTSOS_BasicSettings.UseVisualStyleBackColor = true;
+		this.CB_SendLastPosition_GB_GTSOS_BasicSetting.AutoSize = true;
+		this.CB_SendLastPosition_GB_GTSOS_BasicSetting.Checked = true;
+		this.CB_SendLastPosition_GB_GTSOS_BasicSetting.CheckState = System.Windows.Forms.CheckState.Checked;
+		this.CB_SendLastPosition_GB_GTSOS_BasicSetting.Location = new System.Drawing.Point(353, 67);
+		this.CB_SendLastPosition_GB_GTSOS_BasicSetting.Name = "CB_SendLastPosition_GB_GTSOS_BasicSetting";
+		this.CB_SendLastPosition_GB_GTSOS_BasicSetting.Size = new System.Drawing.Size(125, 19);
+		this.CB_SendLastPosition_GB_GTSOS_BasicSetting.TabIndex = 19;
+		this.CB_SendLastPosition_GB_GTSOS_BasicSetting.Text = "Send last position";
+		this.CB_SendLastPosition_GB_GTSOS_BasicSetting.UseVisualStyleBackColor = true;
 		// 
 		// TB_SOSNumber_GB_GTSOS_BasicSetting
 		// 
@@ -111,8 +111,8 @@ namespace Torvanor.ManageTool
 		// TP_GTAMB
 		// 
 		this.TP_GTAMB.AutoScroll = true;
-		this.TP_GTAMB.Controls.Add(this.CB_GTAMB_OtherSettings);
-		this.TP_GTAMB.Controls.Add(this.CB_GTAMB_BasicSettings);
+		this.TP_GTAMB.Controls.Add(this.GB_GTAMB_OtherSettings);
+		this.TP_GTAMB.Controls.Add(this.GB_GTAMB_BasicSettings);
 		this.TP_GTAMB.Controls.Add(this.panel61);
 		this.TP_GTAMB.Location = new System.Drawing.Point(4, 34);
 		this.TP_GTAMB.Name = "TP_GTAMB";
@@ -122,24 +122,24 @@ namespace Torvanor.ManageTool
 		this.TP_GTAMB.Text = "GTAMB";
 		this.TP_GTAMB.UseVisualStyleBackColor = true;
 		// 
-		// CB_GTAMB_OtherSettings
+		// GB_GTAMB_OtherSettings
 		// 
-		this.CB_GTAMB_OtherSettings.Caption = "Other Settings";
-		this.CB_GTAMB_OtherSettings.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
-		this.CB_GTAMB_OtherSettings.Controls.Add(this.label408);
-		this.CB_GTAMB_OtherSettings.Controls.Add(this.label23);
-		this.CB_GTAMB_OtherSettings.Controls.Add(this.groupBox5);
-		this.CB_GTAMB_OtherSettings.Controls.Add(this.CB_Feedback_GB_GTAMB_OtherSettings);
-		this.CB_GTAMB_OtherSettings.Controls.Add(this.CB_SendMode_GB_GTAMB_OtherSettings);
-		this.CB_GTAMB_OtherSettings.Controls.Add(this.label409);
-		this.CB_GTAMB_OtherSettings.Controls.Add(this.CB_Acknowledgement_GB_GTAMB_OtherSettings);
-		this.CB_GTAMB_OtherSettings.Controls.Add(this.CB_HandsFree_GB_GTAMB_OtherSettings);
-		this.CB_GTAMB_OtherSettings.Dock = System.Windows.Forms.DockStyle.Top;
-		this.CB_GTAMB_OtherSettings.ExpandToSize = new System.Drawing.Size(0, 0);
-		this.CB_GTAMB_OtherSettings.Location = new System.Drawing.Point(3, 205);
-		this.CB_GTAMB_OtherSettings.Name = "CB_GTAMB_OtherSettings";
-		this.CB_GTAMB_OtherSettings.Size = new System.Drawing.Size(1103, 184);
-		this.CB_GTAMB_OtherSettings.TabIndex = 2;
+		this.GB_GTAMB_OtherSettings.Caption = "Other Settings";
+		this.GB_GTAMB_OtherSettings.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
+		this.GB_GTAMB_OtherSettings.Controls.Add(this.label408);
+		this.GB_GTAMB_OtherSettings.Controls.Add(this.label23);
+		this.GB_GTAMB_OtherSettings.Controls.Add(this.groupBox5);
+		this.GB_GTAMB_OtherSettings.Controls.Add(this.CB_Feedback_GB_GTAMB_OtherSettings);
+		this.GB_GTAMB_OtherSettings.Controls.Add(this.CB_SendMode_GB_GTAMB_OtherSettings);
+		this.GB_GTAMB_OtherSettings.Controls.Add(this.label409);
+		this.GB_GTAMB_OtherSettings.Controls.Add(this.CB_Acknowledgement_GB_GTAMB_OtherSettings);
+		this.GB_GTAMB_OtherSettings.Controls.Add(this.CB_HandsFree_GB_GTAMB_OtherSettings);
+		this.GB_GTAMB_OtherSettings.Dock = System.Windows.Forms.DockStyle.Top;
+		this.GB_GTAMB_OtherSettings.ExpandToSize = new System.Drawing.Size(0, 0);
+		this.GB_GTAMB_OtherSettings.Location = new System.Drawing.Point(3, 205);
+		this.GB_GTAMB_OtherSettings.Name = "GB_GTAMB_OtherSettings";
+		this.GB_GTAMB_OtherSettings.Size = new System.Drawing.Size(1103, 184);
+		this.GB_GTAMB_OtherSettings.TabIndex = 2;
 		// 
 		// label408
 		// 
@@ -237,27 +237,27 @@ namespace Torvanor.ManageTool
 		this.CB_HandsFree_GB_GTAMB_OtherSettings.Text = "Hands free";
 		this.CB_HandsFree_GB_GTAMB_OtherSettings.UseVisualStyleBackColor = true;
 		// 
-		// CB_GTAMB_BasicSettings
+		// GB_GTAMB_BasicSettings
 		// 
-		this.CB_GTAMB_BasicSettings.Caption = "Basic Settings";
-		this.CB_GTAMB_BasicSettings.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
-		this.CB_GTAMB_BasicSettings.Controls.Add(this.label278);
-		this.CB_GTAMB_BasicSettings.Controls.Add(this.TB_AMBERNumber_GB_GTAMB_BasicSettings);
-		this.CB_GTAMB_BasicSettings.Controls.Add(this.label406);
-		this.CB_GTAMB_BasicSettings.Controls.Add(this.label407);
-		this.CB_GTAMB_BasicSettings.Controls.Add(this.NUD_AlarmTimeout_GB_GTAMB_BasicSettings);
-		this.CB_GTAMB_BasicSettings.Controls.Add(this.label405);
-		this.CB_GTAMB_BasicSettings.Controls.Add(this.NUD_TimeUnit_CB_GTAMB_BasicSettings);
-		this.CB_GTAMB_BasicSettings.Controls.Add(this.label314);
-		this.CB_GTAMB_BasicSettings.Controls.Add(this.label404);
-		this.CB_GTAMB_BasicSettings.Controls.Add(this.CB_Mode_GB_GTAMB_BasicSettings);
-		this.CB_GTAMB_BasicSettings.Controls.Add(this.CB_SendLastPosition_GB_GTAMB_BasicSettings);
-		this.CB_GTAMB_BasicSettings.Dock = System.Windows.Forms.DockStyle.Top;
-		this.CB_GTAMB_BasicSettings.ExpandToSize = new System.Drawing.Size(0, 0);
-		this.CB_GTAMB_BasicSettings.Location = new System.Drawing.Point(3, 48);
-		this.CB_GTAMB_BasicSettings.Name = "CB_GTAMB_BasicSettings";
-		this.CB_GTAMB_BasicSettings.Size = new System.Drawing.Size(1103, 157);
-		this.CB_GTAMB_BasicSettings.TabIndex = 1;
+		this.GB_GTAMB_BasicSettings.Caption = "Basic Settings";
+		this.GB_GTAMB_BasicSettings.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
+		this.GB_GTAMB_BasicSettings.Controls.Add(this.label278);
+		this.GB_GTAMB_BasicSettings.Controls.Add(this.TB_AMBERNumber_GB_GTAMB_BasicSettings);
+		this.GB_GTAMB_BasicSettings.Controls.Add(this.label406);
+		this.GB_GTAMB_BasicSettings.Controls.Add(this.label407);
+		this.GB_GTAMB_BasicSettings.Controls.Add(this.NUD_AlarmTimeout_GB_GTAMB_BasicSettings);
+		this.GB_GTAMB_BasicSettings.Controls.Add(this.label405);
+		this.GB_GTAMB_BasicSettings.Controls.Add(this.NUD_TimeUnit_GB_GTAMB_BasicSettings);
+		this.GB_GTAMB_BasicSettings.Controls.Add(this.label314);
+		this.GB_GTAMB_BasicSettings.Controls.Add(this.label404);
+		this.GB_GTAMB_BasicSettings.Controls.Add(this.CB_Mode_GB_GTAMB_BasicSettings);
+		this.GB_GTAMB_BasicSettings.Controls.Add(this.CB_SendLastPosition_GB_GTAMB_BasicSettings);
+		this.GB_GTAMB_BasicSettings.Dock = System.Windows.Forms.DockStyle.Top;
+		this.GB_GTAMB_BasicSettings.ExpandToSize = new System.Drawing.Size(0, 0);
+		this.GB_GTAMB_BasicSettings.Location = new System.Drawing.Point(3, 48);
+		this.GB_GTAMB_BasicSettings.Name = "GB_GTAMB_BasicSettings";
+		this.GB_GTAMB_BasicSettings.Size = new System.Drawing.Size(1103, 157);
+		this.GB_GTAMB_BasicSettings.TabIndex = 1;
 		// 
 		// label278
 		// 
@@ -320,23 +320,23 @@ namespace Torvanor.ManageTool
 		this.label405.TabIndex = 7;
 		this.label405.Text = "Alarm timeout:";
 		// 
-		// NUD_TimeUnit_CB_GTAMB_BasicSettings
+		// NUD_TimeUnit_GB_GTAMB_BasicSettings
 		// 
-		this.NUD_TimeUnit_CB_GTAMB_BasicSettings.Location = new System.Drawing.Point(151, 65);
-		this.NUD_TimeUnit_CB_GTAMB_BasicSettings.Maximum = new decimal(new int[] {
+		this.NUD_TimeUnit_GB_GTAMB_BasicSettings.Location = new System.Drawing.Point(151, 65);
+		this.NUD_TimeUnit_GB_GTAMB_BasicSettings.Maximum = new decimal(new int[] {
 																				60,
 																				0,
 																				0,
 																				0});
-		this.NUD_TimeUnit_CB_GTAMB_BasicSettings.Minimum = new decimal(new int[] {
+		this.NUD_TimeUnit_GB_GTAMB_BasicSettings.Minimum = new decimal(new int[] {
 																				1,
 																				0,
 																				0,
 																				0});
-		this.NUD_TimeUnit_CB_GTAMB_BasicSettings.Name = "NUD_TimeUnit_CB_GTAMB_BasicSettings";
-		this.NUD_TimeUnit_CB_GTAMB_BasicSettings.Size = new System.Drawing.Size(126, 21);
-		this.NUD_TimeUnit_CB_GTAMB_BasicSettings.TabIndex = 5;
-		this.NUD_TimeUnit_CB_GTAMB_BasicSettings.Value = new decimal(new int[] {
+		this.NUD_TimeUnit_GB_GTAMB_BasicSettings.Name = "NUD_TimeUnit_GB_GTAMB_BasicSettings";
+		this.NUD_TimeUnit_GB_GTAMB_BasicSettings.Size = new System.Drawing.Size(126, 21);
+		this.NUD_TimeUnit_GB_GTAMB_BasicSettings.TabIndex = 5;
+		this.NUD_TimeUnit_GB_GTAMB_BasicSettings.Value = new decimal(new int[] {
 																			15,
 																			0,
 																			0,

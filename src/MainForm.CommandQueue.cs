@@ -288,10 +288,10 @@ namespace Torvanor.ManageTool
             dicCommands.Clear();
             // Removing a handler that was never subscribed does nothing, so all four can be
             // removed unconditionally.
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand;
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand2;
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand3;
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand4;
+            OnExecuteATCommand -= MainForm_OnExecuteATCommand_ReadAll;
+            OnExecuteATCommand -= MainForm_OnExecuteATCommand_WriteAll;
+            OnExecuteATCommand -= MainForm_OnExecuteATCommand_WriteGTGEO;
+            OnExecuteATCommand -= MainForm_OnExecuteATCommand_QuickSetting;
             Queue_ATCs.Clear();
             if (LVI_lastVisible != null)
             {
@@ -308,7 +308,7 @@ namespace Torvanor.ManageTool
             // The next command index continues from the rows that are left.
             Program.iCmdIndex = LV_ATLog.Items.Count;
             bExecuting = false;
-            TSSB_RealAll.Enabled = true;
+            TSSB_ReadAll.Enabled = true;
             btnExecuteCmd.Enabled = true;
             bBATExecuting = false;
             iWarningCount = 0;

@@ -54,7 +54,7 @@ namespace Torvanor.ManageTool
                     geoItem.Latitude = NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value;
                     geoItem.Radius = (int)NUD_Radius_GB_GTGEO_GeoFenceSetting.Value;
                     geoItem.CheckInterval = (int)NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value;
-                    geoItem.GeofenceType = CB_GeofenceType_GB_GTGEO_GeoFenceSettings.SelectedIndex + 1;
+                    geoItem.GeofenceType = CB_GeofenceType_GB_GTGEO_GeoFenceSetting.SelectedIndex + 1;
                     // A new item each time: the slot switch handler keeps reading the old one
                     // while it sets the controls one by one.
                     READDATA_GTGEO_ITEM_LIST[geoItem.GEOID] = geoItem;
@@ -62,8 +62,8 @@ namespace Torvanor.ManageTool
                     break;
                 case "GTWLT":
                     READDATA_GTWLT_White_Call whiteCall = new READDATA_GTWLT_White_Call();
-                    whiteCall.WhiteCallId = CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.SelectedIndex;
-                    whiteCall.PhoneNumber = TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting.Text;
+                    whiteCall.WhiteCallId = CB_WhiteCallId_GB_GTWLT_MainSetting.SelectedIndex;
+                    whiteCall.PhoneNumber = TB_PhoneNumber_GB_GTWLT_PhoneNumberList.Text;
                     whiteCall.Mode = CB_Mode_GB_GTWLT_MainSetting.SelectedIndex;
                     READDATA_GTWLT_White_Call_List[whiteCall.WhiteCallId] = whiteCall;
                     strCommand = whiteCall.ToString();
@@ -112,7 +112,7 @@ namespace Torvanor.ManageTool
                         CB_SIMContactEnable_GB_GTBEI_OtherSettings };
                 case "GTTRI":
                     return new Control[] { TB_BeginTime_GB_GTTRI_BasicSettings, TB_EndTime_GB_GTTRI_BasicSettings, NUD_SendInterval_GB_GTTRI_BasicSettings,
-                        NUD_FixInterval_GB_GTTRI_BasicSettings, CB_MovementDatectMode_GB_GTTRI_BasicSettings, NUD_MovementSpeed_GB_GTTRI_BasicSettings,
+                        NUD_FixInterval_GB_GTTRI_BasicSettings, CB_MovementDetectMode_GB_GTTRI_BasicSettings, NUD_MovementSpeed_GB_GTTRI_BasicSettings,
                         NUD_MovementDistance_GB_GTTRI_BasicSettings, NUD_MovementSendNumber_GB_GTTRI_BasicSettings };
                 case "GTPBA":
                     return new Control[] { CB_ButtonID_GB_GTPBA_MainSettings, CB_Mode_GB_GTPBA_MainSettings, CB_SendLastPosition_GB_GTPBA_MainSettings };
@@ -120,7 +120,7 @@ namespace Torvanor.ManageTool
                     return new Control[] { CLB_Mode_GB_GTMSA_BasicSettings, CB_SendLastPosition_GB_GTMSA_BasicSettings, NUD_Sensitivity_GB_GTMSA_BasicSettings,
                         NUD_AlarmTimeout_GB_GTMSA_BasicSettings, TB_FallingCall_GB_GTMSA_BasicSettings };
                 case "GTAMB":
-                    return new Control[] { CB_Mode_GB_GTAMB_BasicSettings, CB_SendLastPosition_GB_GTAMB_BasicSettings, NUD_TimeUnit_CB_GTAMB_BasicSettings,
+                    return new Control[] { CB_Mode_GB_GTAMB_BasicSettings, CB_SendLastPosition_GB_GTAMB_BasicSettings, NUD_TimeUnit_GB_GTAMB_BasicSettings,
                         NUD_AlarmTimeout_GB_GTAMB_BasicSettings, TB_AMBERNumber_GB_GTAMB_BasicSettings, CB_SendMode_GB_GTAMB_OtherSettings,
                         CB_HandsFree_GB_GTAMB_OtherSettings, CB_Feedback_GB_GTAMB_OtherSettings, CB_Acknowledgement_GB_GTAMB_OtherSettings,
                         CLB_WarningModeMask_GB_GTAMB_OtherSettings };
@@ -147,7 +147,7 @@ namespace Torvanor.ManageTool
                         NUD_TRIMax_GB_GTNMD_MainSettings, TB_Start_GB_GTNMD_ParameterSettings, TB_End_GB_GTNMD_ParameterSettings,
                         CB_SendMode_GB_GTNMD_ParameterSettings };
                 case "GTSOS":
-                    return new Control[] { CB_Mode_GB_GTSOS_BasicSetting, CB_SendLastPosition_GB_GTSOS_BasicSettings, TB_SOSNumber_GB_GTSOS_BasicSetting };
+                    return new Control[] { CB_Mode_GB_GTSOS_BasicSetting, CB_SendLastPosition_GB_GTSOS_BasicSetting, TB_SOSNumber_GB_GTSOS_BasicSetting };
                 case "GTRTO":
                     return new Control[] { CB_SubCommand_GB_GTRTO_BasicSetting, CLB_Commandparameter_GB_GTRTO_OtherSettings };
                 case "GTTMA":
@@ -309,11 +309,11 @@ namespace Torvanor.ManageTool
                     whiteCall.PhoneNumber = strBodys[1];
                     whiteCall.Mode = int.Parse(strBodys[2]);
                     READDATA_GTWLT_White_Call_List[whiteCall.WhiteCallId] = whiteCall;
-                    if (whiteCall.WhiteCallId != CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.SelectedIndex)
+                    if (whiteCall.WhiteCallId != CB_WhiteCallId_GB_GTWLT_MainSetting.SelectedIndex)
                     {
                         return;
                     }
-                    CB_WhiteCallId_GB_GTWLT_GeoFenceSetting_SelectedIndexChanged(CB_WhiteCallId_GB_GTWLT_GeoFenceSetting, EventArgs.Empty);
+                    CB_WhiteCallId_GB_GTWLT_MainSetting_SelectedIndexChanged(CB_WhiteCallId_GB_GTWLT_MainSetting, EventArgs.Empty);
                     break;
                 default:
                     Control[] fields = GetCommandFields(strHead);
@@ -335,7 +335,7 @@ namespace Torvanor.ManageTool
         #region Execute Command
         /// <summary>
         /// Writes the command of the page shown. On GTGEO every filled geofence slot is written,
-        /// as one batch that MainForm_OnExecuteATCommand3 settles.
+        /// as one batch that MainForm_OnExecuteATCommand_WriteGTGEO settles.
         /// </summary>
         private void btnExecuteCmd_Click(object sender, EventArgs e)
         {
@@ -353,7 +353,7 @@ namespace Torvanor.ManageTool
                     AddBatchCommand(geoItem.ToString(), strHead);
                 }
             }
-            StartBatch(MainForm_OnExecuteATCommand3, true);
+            StartBatch(MainForm_OnExecuteATCommand_WriteGTGEO, true);
         }
 
         /// <summary>
@@ -381,7 +381,7 @@ namespace Torvanor.ManageTool
             }
             OnExecuteATCommand -= handler;
             OnExecuteATCommand += handler;
-            TSSB_RealAll.Enabled = false;
+            TSSB_ReadAll.Enabled = false;
             TSSB_ExecuteAll.Enabled = false;
             if (bDisableExecute)
             {
@@ -408,7 +408,7 @@ namespace Torvanor.ManageTool
             }
             if (iExecutiveCommandCounter == iTotalExecutiveCommandCounter)
             {
-                TSSB_RealAll.Enabled = true;
+                TSSB_ReadAll.Enabled = true;
                 TSSB_ExecuteAll.Enabled = true;
                 btnExecuteCmd.Enabled = true;
                 iExecutiveCommandCounter = 0;
@@ -429,15 +429,15 @@ namespace Torvanor.ManageTool
         /// <summary>
         /// Completion handler for the GTGEO batch.
         /// </summary>
-        private void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_WriteGTGEO(ATCommand atc, CommandStatus bSuccess)
         {
-            SettleBatchCommand(atc, bSuccess, MainForm_OnExecuteATCommand3, "Write geo-fence settings");
+            SettleBatchCommand(atc, bSuccess, MainForm_OnExecuteATCommand_WriteGTGEO, "Write geo-fence settings");
         }
 
         /// <summary>
         /// Writes every stored command of dicCommandList in one go (GTGEO and GTWLT one command
-        /// per filled slot), as one batch that MainForm_OnExecuteATCommand2 settles; the write
-        /// counterpart of TSB_RealAllConfiguration_Click.
+        /// per filled slot), as one batch that MainForm_OnExecuteATCommand_WriteAll settles; the write
+        /// counterpart of TSB_ReadAllConfiguration_Click.
         /// </summary>
         private void TSSB_ExecuteAll_Click(object sender, EventArgs e)
         {
@@ -490,7 +490,7 @@ namespace Torvanor.ManageTool
                     dicCommands.Add(strATID, "Open SlowClock");
                 }
             }
-            StartBatch(MainForm_OnExecuteATCommand2, TC_MainLayout.SelectedTab.Text == "GTGEO" || TC_MainLayout.SelectedTab.Text == "GTIOB");
+            StartBatch(MainForm_OnExecuteATCommand_WriteAll, TC_MainLayout.SelectedTab.Text == "GTGEO" || TC_MainLayout.SelectedTab.Text == "GTIOB");
         }
         #endregion
     }

@@ -54,9 +54,9 @@ namespace Torvanor.ManageTool
             this.TSB_ATCommandLog = new System.Windows.Forms.ToolStripButton();
             this.TSB_QuickSettingWizard = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            this.TSSB_RealAll = new System.Windows.Forms.ToolStripDropDownButton();
-            this.TSB_RealAllConfiguration = new System.Windows.Forms.ToolStripMenuItem();
-            this.TSB_RealAllConfigurationFromFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSSB_ReadAll = new System.Windows.Forms.ToolStripDropDownButton();
+            this.TSB_ReadAllConfiguration = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSB_ReadAllConfigurationFromFile = new System.Windows.Forms.ToolStripMenuItem();
             this.TSSB_ExecuteAll = new System.Windows.Forms.ToolStripButton();
             this.TSB_SaveAllConfiguration = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
@@ -154,7 +154,7 @@ namespace Torvanor.ManageTool
             this.label14 = new System.Windows.Forms.Label();
             this.TP_GTTRI = new System.Windows.Forms.TabPage();
             this.GB_GTTRI_BasicSettings = new CollapsableGroup();
-            this.CB_MovementDatectMode_GB_GTTRI_BasicSettings = new System.Windows.Forms.CheckBox();
+            this.CB_MovementDetectMode_GB_GTTRI_BasicSettings = new System.Windows.Forms.CheckBox();
             this.label368 = new System.Windows.Forms.Label();
             this.NUD_MovementSendNumber_GB_GTTRI_BasicSettings = new AdvanceNumericUpDown();
             this.label379 = new System.Windows.Forms.Label();
@@ -187,7 +187,7 @@ namespace Torvanor.ManageTool
             this.panel23 = new System.Windows.Forms.Panel();
             this.GB_GTGEO_GeoFenceSetting = new CollapsableGroup();
             this.label89 = new System.Windows.Forms.Label();
-            this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings = new System.Windows.Forms.ComboBox();
+            this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting = new System.Windows.Forms.ComboBox();
             this.label381 = new System.Windows.Forms.Label();
             this.NUD_Longitude_GB_GTGEO_GeoFenceSetting = new AdvanceNumericUpDown();
             this.NUD_Latitude_GB_GTGEO_GeoFenceSetting = new AdvanceNumericUpDown();
@@ -231,7 +231,7 @@ namespace Torvanor.ManageTool
             this.label451 = new System.Windows.Forms.Label();
             this.label450 = new System.Windows.Forms.Label();
             this.TP_GTPBA = new System.Windows.Forms.TabPage();
-            this.GB_GTPBB_MainSettings = new CollapsableGroup();
+            this.GB_GTPBA_MainSettings = new CollapsableGroup();
             this.label389 = new System.Windows.Forms.Label();
             this.CB_ButtonID_GB_GTPBA_MainSettings = new System.Windows.Forms.ComboBox();
             this.CB_Mode_GB_GTPBA_MainSettings = new System.Windows.Forms.ComboBox();
@@ -252,7 +252,7 @@ namespace Torvanor.ManageTool
             this.label247 = new System.Windows.Forms.Label();
             this.label248 = new System.Windows.Forms.Label();
             this.TP_GTMSA = new System.Windows.Forms.TabPage();
-            this.CB_GTMSA_BasicSettings = new CollapsableGroup();
+            this.GB_GTMSA_BasicSettings = new CollapsableGroup();
             this.CLB_Mode_GB_GTMSA_BasicSettings = new System.Windows.Forms.CheckedListBox();
             this.label397 = new System.Windows.Forms.Label();
             this.NUD_Sensitivity_GB_GTMSA_BasicSettings = new AdvanceNumericUpDown();
@@ -271,14 +271,14 @@ namespace Torvanor.ManageTool
             this.GB_GTSOS_BasicSetting = new CollapsableGroup();
             this.CB_Mode_GB_GTSOS_BasicSetting = new System.Windows.Forms.ComboBox();
             this.label136 = new System.Windows.Forms.Label();
-            this.CB_SendLastPosition_GB_GTSOS_BasicSettings = new System.Windows.Forms.CheckBox();
+            this.CB_SendLastPosition_GB_GTSOS_BasicSetting = new System.Windows.Forms.CheckBox();
             this.TB_SOSNumber_GB_GTSOS_BasicSetting = new System.Windows.Forms.TextBox();
             this.label144 = new System.Windows.Forms.Label();
             this.panel28 = new System.Windows.Forms.Panel();
             this.label255 = new System.Windows.Forms.Label();
             this.label256 = new System.Windows.Forms.Label();
             this.TP_GTAMB = new System.Windows.Forms.TabPage();
-            this.CB_GTAMB_OtherSettings = new CollapsableGroup();
+            this.GB_GTAMB_OtherSettings = new CollapsableGroup();
             this.label408 = new System.Windows.Forms.Label();
             this.label23 = new System.Windows.Forms.Label();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
@@ -288,14 +288,14 @@ namespace Torvanor.ManageTool
             this.label409 = new System.Windows.Forms.Label();
             this.CB_Acknowledgement_GB_GTAMB_OtherSettings = new System.Windows.Forms.CheckBox();
             this.CB_HandsFree_GB_GTAMB_OtherSettings = new System.Windows.Forms.CheckBox();
-            this.CB_GTAMB_BasicSettings = new CollapsableGroup();
+            this.GB_GTAMB_BasicSettings = new CollapsableGroup();
             this.label278 = new System.Windows.Forms.Label();
             this.TB_AMBERNumber_GB_GTAMB_BasicSettings = new System.Windows.Forms.TextBox();
             this.label406 = new System.Windows.Forms.Label();
             this.label407 = new System.Windows.Forms.Label();
             this.NUD_AlarmTimeout_GB_GTAMB_BasicSettings = new AdvanceNumericUpDown();
             this.label405 = new System.Windows.Forms.Label();
-            this.NUD_TimeUnit_CB_GTAMB_BasicSettings = new AdvanceNumericUpDown();
+            this.NUD_TimeUnit_GB_GTAMB_BasicSettings = new AdvanceNumericUpDown();
             this.label314 = new System.Windows.Forms.Label();
             this.label404 = new System.Windows.Forms.Label();
             this.CB_Mode_GB_GTAMB_BasicSettings = new System.Windows.Forms.ComboBox();
@@ -428,10 +428,10 @@ namespace Torvanor.ManageTool
             this.TP_GTWLT = new System.Windows.Forms.TabPage();
             this.GB_GTWLT_PhoneNumberList = new CollapsableGroup();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting = new System.Windows.Forms.Label();
-            this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting = new System.Windows.Forms.TextBox();
+            this.LB_PhoneNumber1_GB_GTWLT_PhoneNumberList = new System.Windows.Forms.Label();
+            this.TB_PhoneNumber_GB_GTWLT_PhoneNumberList = new System.Windows.Forms.TextBox();
             this.collapsableGroup5 = new CollapsableGroup();
-            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting = new System.Windows.Forms.ComboBox();
+            this.CB_WhiteCallId_GB_GTWLT_MainSetting = new System.Windows.Forms.ComboBox();
             this.label17 = new System.Windows.Forms.Label();
             this.label8 = new System.Windows.Forms.Label();
             this.CB_Mode_GB_GTWLT_MainSetting = new System.Windows.Forms.ComboBox();
@@ -530,7 +530,7 @@ namespace Torvanor.ManageTool
             ((System.ComponentModel.ISupportInitialize)(this.NUD_RestDuration_GB_GTNMD_MainSettings)).BeginInit();
             this.panel80.SuspendLayout();
             this.TP_GTPBA.SuspendLayout();
-            this.GB_GTPBB_MainSettings.SuspendLayout();
+            this.GB_GTPBA_MainSettings.SuspendLayout();
             this.panel71.SuspendLayout();
             this.TP_GTRTO.SuspendLayout();
             this.panel21.SuspendLayout();
@@ -538,7 +538,7 @@ namespace Torvanor.ManageTool
             this.GB_GTRTO_BasicSetting.SuspendLayout();
             this.panel20.SuspendLayout();
             this.TP_GTMSA.SuspendLayout();
-            this.CB_GTMSA_BasicSettings.SuspendLayout();
+            this.GB_GTMSA_BasicSettings.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.NUD_Sensitivity_GB_GTMSA_BasicSettings)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.NUD_AlarmTimeout_GB_GTMSA_BasicSettings)).BeginInit();
             this.panel72.SuspendLayout();
@@ -547,11 +547,11 @@ namespace Torvanor.ManageTool
             this.GB_GTSOS_BasicSetting.SuspendLayout();
             this.panel28.SuspendLayout();
             this.TP_GTAMB.SuspendLayout();
-            this.CB_GTAMB_OtherSettings.SuspendLayout();
+            this.GB_GTAMB_OtherSettings.SuspendLayout();
             this.groupBox5.SuspendLayout();
-            this.CB_GTAMB_BasicSettings.SuspendLayout();
+            this.GB_GTAMB_BasicSettings.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.NUD_AlarmTimeout_GB_GTAMB_BasicSettings)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.NUD_TimeUnit_CB_GTAMB_BasicSettings)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_TimeUnit_GB_GTAMB_BasicSettings)).BeginInit();
             this.panel61.SuspendLayout();
             this.TP_GTALC.SuspendLayout();
             this.GB_GTALC_OtherSettings.SuspendLayout();
@@ -961,7 +961,7 @@ namespace Torvanor.ManageTool
             this.TSB_ATCommandLog,
             this.TSB_QuickSettingWizard,
             this.toolStripSeparator3,
-            this.TSSB_RealAll,
+            this.TSSB_ReadAll,
             this.TSSB_ExecuteAll,
             this.TSB_SaveAllConfiguration,
             this.toolStripSeparator4,
@@ -1006,30 +1006,30 @@ namespace Torvanor.ManageTool
             this.toolStripSeparator3.Name = "toolStripSeparator3";
             this.toolStripSeparator3.Size = new System.Drawing.Size(6, 25);
             // 
-            // TSSB_RealAll
+            // TSSB_ReadAll
             // 
-            this.TSSB_RealAll.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.TSB_RealAllConfiguration,
-            this.TSB_RealAllConfigurationFromFile});
-            this.TSSB_RealAll.Image = ((System.Drawing.Image)(resources.GetObject("TSSB_RealAll.Image")));
-            this.TSSB_RealAll.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.TSSB_RealAll.Name = "TSSB_RealAll";
-            this.TSSB_RealAll.Size = new System.Drawing.Size(158, 22);
-            this.TSSB_RealAll.Text = "Read All Configuration";
+            this.TSSB_ReadAll.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.TSB_ReadAllConfiguration,
+            this.TSB_ReadAllConfigurationFromFile});
+            this.TSSB_ReadAll.Image = ((System.Drawing.Image)(resources.GetObject("TSSB_ReadAll.Image")));
+            this.TSSB_ReadAll.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TSSB_ReadAll.Name = "TSSB_ReadAll";
+            this.TSSB_ReadAll.Size = new System.Drawing.Size(158, 22);
+            this.TSSB_ReadAll.Text = "Read All Configuration";
             // 
-            // TSB_RealAllConfiguration
+            // TSB_ReadAllConfiguration
             // 
-            this.TSB_RealAllConfiguration.Name = "TSB_RealAllConfiguration";
-            this.TSB_RealAllConfiguration.Size = new System.Drawing.Size(234, 22);
-            this.TSB_RealAllConfiguration.Text = "Read From Device";
-            this.TSB_RealAllConfiguration.Click += new System.EventHandler(this.TSB_RealAllConfiguration_Click);
+            this.TSB_ReadAllConfiguration.Name = "TSB_ReadAllConfiguration";
+            this.TSB_ReadAllConfiguration.Size = new System.Drawing.Size(234, 22);
+            this.TSB_ReadAllConfiguration.Text = "Read From Device";
+            this.TSB_ReadAllConfiguration.Click += new System.EventHandler(this.TSB_ReadAllConfiguration_Click);
             // 
-            // TSB_RealAllConfigurationFromFile
+            // TSB_ReadAllConfigurationFromFile
             // 
-            this.TSB_RealAllConfigurationFromFile.Name = "TSB_RealAllConfigurationFromFile";
-            this.TSB_RealAllConfigurationFromFile.Size = new System.Drawing.Size(234, 22);
-            this.TSB_RealAllConfigurationFromFile.Text = "Load Configuration From File";
-            this.TSB_RealAllConfigurationFromFile.Click += new System.EventHandler(this.TSB_RealAllConfigurationFromFile_Click);
+            this.TSB_ReadAllConfigurationFromFile.Name = "TSB_ReadAllConfigurationFromFile";
+            this.TSB_ReadAllConfigurationFromFile.Size = new System.Drawing.Size(234, 22);
+            this.TSB_ReadAllConfigurationFromFile.Text = "Load Configuration From File";
+            this.TSB_ReadAllConfigurationFromFile.Click += new System.EventHandler(this.TSB_ReadAllConfigurationFromFile_Click);
             // 
             // TSSB_ExecuteAll
             // 
@@ -1128,10 +1128,10 @@ namespace Torvanor.ManageTool
             this.SC_MainLayout.Font = new System.Drawing.Font("Calibri", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SC_MainLayout.IsSplitterFixed = true;
             this.SC_MainLayout.Location = new System.Drawing.Point(0, 0);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeNavigation();
+            this.InitializeAlarmPages();
+            this.InitializeCallPages();
+            this.InitializeOtherPages();
         }
 		#endregion
     }

@@ -63,7 +63,7 @@ namespace Torvanor.ManageTool
             this.TB_EndTime_GB_GTTRI_BasicSettings.TextChanged += new EventHandler(this.CommandInput_TextChanged);
             this.NUD_SendInterval_GB_GTTRI_BasicSettings.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             this.NUD_FixInterval_GB_GTTRI_BasicSettings.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
-            this.CB_MovementDatectMode_GB_GTTRI_BasicSettings.CheckedChanged += new EventHandler(this.CommandInput_TextChanged);
+            this.CB_MovementDetectMode_GB_GTTRI_BasicSettings.CheckedChanged += new EventHandler(this.CommandInput_TextChanged);
             this.NUD_MovementSpeed_GB_GTTRI_BasicSettings.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             this.NUD_MovementDistance_GB_GTTRI_BasicSettings.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             this.NUD_MovementSendNumber_GB_GTTRI_BasicSettings.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
@@ -83,7 +83,7 @@ namespace Torvanor.ManageTool
             //GTAMB
             this.CB_Mode_GB_GTAMB_BasicSettings.SelectedIndexChanged += new EventHandler(this.CommandInput_TextChanged);
             this.CB_SendLastPosition_GB_GTAMB_BasicSettings.CheckedChanged += new EventHandler(this.CommandInput_TextChanged);
-            this.NUD_TimeUnit_CB_GTAMB_BasicSettings.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
+            this.NUD_TimeUnit_GB_GTAMB_BasicSettings.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             this.NUD_AlarmTimeout_GB_GTAMB_BasicSettings.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             this.TB_AMBERNumber_GB_GTAMB_BasicSettings.TextChanged += new EventHandler(this.CommandInput_TextChanged);
             this.CB_SendMode_GB_GTAMB_OtherSettings.SelectedIndexChanged += new EventHandler(this.CommandInput_TextChanged);
@@ -149,11 +149,11 @@ namespace Torvanor.ManageTool
             this.NUD_Longitude_GB_GTGEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             this.NUD_Radius_GB_GTGEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
-            this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings.SelectedIndexChanged += new EventHandler(this.CommandInput_TextChanged);
+            this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.SelectedIndexChanged += new EventHandler(this.CommandInput_TextChanged);
 
             //GTSOS
             this.CB_Mode_GB_GTSOS_BasicSetting.SelectedIndexChanged += new EventHandler(this.CommandInput_TextChanged);
-            this.CB_SendLastPosition_GB_GTSOS_BasicSettings.CheckedChanged += new EventHandler(this.CommandInput_TextChanged);
+            this.CB_SendLastPosition_GB_GTSOS_BasicSetting.CheckedChanged += new EventHandler(this.CommandInput_TextChanged);
             this.TB_SOSNumber_GB_GTSOS_BasicSetting.TextChanged += new EventHandler(this.CommandInput_TextChanged);
             
             //GTRTO
@@ -176,8 +176,8 @@ namespace Torvanor.ManageTool
             this.CB_Mode_GB_GTWLT_MainSetting.SelectedIndexChanged += new EventHandler(this.CommandInput_TextChanged);
             // The white-list ID selector also uses a dedicated handler instead of the shared
             // refresh, just as the geofence ID does.
-            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.SelectedIndexChanged += new EventHandler(this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting_SelectedIndexChanged);
-            this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting.TextChanged += new EventHandler(this.CommandInput_TextChanged);
+            this.CB_WhiteCallId_GB_GTWLT_MainSetting.SelectedIndexChanged += new EventHandler(this.CB_WhiteCallId_GB_GTWLT_MainSetting_SelectedIndexChanged);
+            this.TB_PhoneNumber_GB_GTWLT_PhoneNumberList.TextChanged += new EventHandler(this.CommandInput_TextChanged);
 
             //end all
             this.TC_MainLayout.SelectedIndexChanged += new EventHandler(this.TC_MainLayout_SelectedIndexChanged);
@@ -210,7 +210,7 @@ namespace Torvanor.ManageTool
             dictControlToolTips.Add("GTTRI_EndTime", this.TB_EndTime_GB_GTTRI_BasicSettings);
             dictControlToolTips.Add("GTTRI_SendInterval", this.NUD_SendInterval_GB_GTTRI_BasicSettings);
             dictControlToolTips.Add("GTTRI_FixInterval", this.NUD_FixInterval_GB_GTTRI_BasicSettings);
-            dictControlToolTips.Add("GTTRI_MovementDetectMode", this.CB_MovementDatectMode_GB_GTTRI_BasicSettings);
+            dictControlToolTips.Add("GTTRI_MovementDetectMode", this.CB_MovementDetectMode_GB_GTTRI_BasicSettings);
             dictControlToolTips.Add("GTTRI_MovementSpeed", this.NUD_MovementSpeed_GB_GTTRI_BasicSettings);
             dictControlToolTips.Add("GTTRI_MovementDistance", this.NUD_MovementDistance_GB_GTTRI_BasicSettings);
             dictControlToolTips.Add("GTTRI_MovementSendNumber", this.NUD_MovementSendNumber_GB_GTTRI_BasicSettings);
@@ -252,10 +252,10 @@ namespace Torvanor.ManageTool
             dictControlToolTips.Add("GTGEO_Latitude", this.NUD_Latitude_GB_GTGEO_GeoFenceSetting);
             dictControlToolTips.Add("GTGEO_Radius", this.NUD_Radius_GB_GTGEO_GeoFenceSetting);
             dictControlToolTips.Add("GTGEO_CheckInterval", this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting);
-            dictControlToolTips.Add("GTGEO_GeofenceType", this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings);
+            dictControlToolTips.Add("GTGEO_GeofenceType", this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting);
             //GTSOS
             dictControlToolTips.Add("GTSOS_Mode", this.CB_Mode_GB_GTSOS_BasicSetting);
-            dictControlToolTips.Add("GTSOS_SendLastPosition", this.CB_SendLastPosition_GB_GTSOS_BasicSettings);
+            dictControlToolTips.Add("GTSOS_SendLastPosition", this.CB_SendLastPosition_GB_GTSOS_BasicSetting);
             dictControlToolTips.Add("GTSOS_SOSNumber", this.TB_SOSNumber_GB_GTSOS_BasicSetting);
             //GTRTO
             dictControlToolTips.Add("GTRTO_SubCommand", this.CB_SubCommand_GB_GTRTO_BasicSetting);
@@ -272,8 +272,8 @@ namespace Torvanor.ManageTool
             dictControlToolTips.Add("GTSMR_SMSMessage", this.TB_SMSMessage_GB_GTSMR_MainSettings);
             //GTWLT
             dictControlToolTips.Add("GTWLT_Mode", this.CB_Mode_GB_GTWLT_MainSetting);
-            dictControlToolTips.Add("GTWLT_WhiteCallId", this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting);
-            dictControlToolTips.Add("GTWLT_PhoneNumberList", this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting);
+            dictControlToolTips.Add("GTWLT_WhiteCallId", this.CB_WhiteCallId_GB_GTWLT_MainSetting);
+            dictControlToolTips.Add("GTWLT_PhoneNumberList", this.TB_PhoneNumber_GB_GTWLT_PhoneNumberList);
 
         }
 
@@ -306,7 +306,7 @@ namespace Torvanor.ManageTool
             //GTSRI
             this.CB_ReportMode_GB_GTSRI_BasicSetting.SelectedIndex = 0;
             //GTGEO
-            this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings.SelectedIndex = 2;
+            this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.SelectedIndex = 2;
             //GTSOS
             this.CB_Mode_GB_GTSOS_BasicSetting.SelectedIndex = 3;
             //GTALC
@@ -331,7 +331,7 @@ namespace Torvanor.ManageTool
             this.CB_TimeZoneIndex_GB_GTTMA_MainSettings.SelectedIndex = 0;
             //GTWLT
             this.CB_Mode_GB_GTWLT_MainSetting.SelectedIndex = 0;
-            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.SelectedIndex = 0;
+            this.CB_WhiteCallId_GB_GTWLT_MainSetting.SelectedIndex = 0;
 
             //init execute all to be false
             this.TSSB_ExecuteAll.Enabled = false;

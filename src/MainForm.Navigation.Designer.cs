@@ -5,9 +5,9 @@ namespace Torvanor.ManageTool
         /// <summary>
         /// Lays out the main split container, the navigation panels with their page links, the
         /// page tab control and the Welcome, GTSRI, GTBEI and GTTRI pages up to where
-        /// InitializeComponentPart3 goes on.
+        /// InitializeAlarmPages goes on.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeNavigation()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.LL_GTAMB = new System.Windows.Forms.LinkLabel();
@@ -187,7 +187,7 @@ namespace Torvanor.ManageTool
             this.LL_GTTRI.TabIndex = 0;
             this.LL_GTTRI.TabStop = true;
             this.LL_GTTRI.Text = "Fixed Timing Report Information";
-            this.LL_GTTRI.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.TT_GTTRI_LinkClicked);
+            this.LL_GTTRI.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.LL_GTTRI_LinkClicked);
             // 
             // XPP_AlarmSetting
             // 
@@ -1024,7 +1024,7 @@ namespace Torvanor.ManageTool
             // 
             this.GB_GTTRI_BasicSettings.Caption = "Basic Settings";
             this.GB_GTTRI_BasicSettings.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.GB_GTTRI_BasicSettings.Controls.Add(this.CB_MovementDatectMode_GB_GTTRI_BasicSettings);
+            this.GB_GTTRI_BasicSettings.Controls.Add(this.CB_MovementDetectMode_GB_GTTRI_BasicSettings);
             this.GB_GTTRI_BasicSettings.Controls.Add(this.label368);
             this.GB_GTTRI_BasicSettings.Controls.Add(this.NUD_MovementSendNumber_GB_GTTRI_BasicSettings);
             this.GB_GTTRI_BasicSettings.Controls.Add(this.label379);
@@ -1054,15 +1054,15 @@ namespace Torvanor.ManageTool
             this.GB_GTTRI_BasicSettings.TabIndex = 1;
             this.GB_GTTRI_BasicSettings.TabStop = false;
             // 
-            // CB_MovementDatectMode_GB_GTTRI_BasicSettings
+            // CB_MovementDetectMode_GB_GTTRI_BasicSettings
             // 
-            this.CB_MovementDatectMode_GB_GTTRI_BasicSettings.AutoSize = true;
-            this.CB_MovementDatectMode_GB_GTTRI_BasicSettings.Location = new System.Drawing.Point(558, 33);
-            this.CB_MovementDatectMode_GB_GTTRI_BasicSettings.Name = "CB_MovementDatectMode_GB_GTTRI_BasicSettings";
-            this.CB_MovementDatectMode_GB_GTTRI_BasicSettings.Size = new System.Drawing.Size(63, 19);
-            this.CB_MovementDatectMode_GB_GTTRI_BasicSettings.TabIndex = 18;
-            this.CB_MovementDatectMode_GB_GTTRI_BasicSettings.Text = "Enable";
-            this.CB_MovementDatectMode_GB_GTTRI_BasicSettings.UseVisualStyleBackColor = true;
+            this.CB_MovementDetectMode_GB_GTTRI_BasicSettings.AutoSize = true;
+            this.CB_MovementDetectMode_GB_GTTRI_BasicSettings.Location = new System.Drawing.Point(558, 33);
+            this.CB_MovementDetectMode_GB_GTTRI_BasicSettings.Name = "CB_MovementDetectMode_GB_GTTRI_BasicSettings";
+            this.CB_MovementDetectMode_GB_GTTRI_BasicSettings.Size = new System.Drawing.Size(63, 19);
+            this.CB_MovementDetectMode_GB_GTTRI_BasicSettings.TabIndex = 18;
+            this.CB_MovementDetectMode_GB_GTTRI_BasicSettings.Text = "Enable";
+            this.CB_MovementDetectMode_GB_GTTRI_BasicSettings.UseVisualStyleBackColor = true;
             // 
             // label368
             // 

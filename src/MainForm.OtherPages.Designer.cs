@@ -2,7 +2,11 @@ namespace Torvanor.ManageTool
 {
     partial class MainForm
     {
-        private void InitializeComponentPart5()
+        /// <summary>
+        /// Lays out the rest of the phonebook page, the volume, time, SMS reply and white list pages,
+        /// the command box, the operation log, the timers and the form itself.
+        /// </summary>
+        private void InitializeOtherPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.GB_GTPHB_MainSettings.Location = new System.Drawing.Point(3, 48);
@@ -709,36 +713,36 @@ namespace Torvanor.ManageTool
             // 
             // groupBox4
             // 
-            this.groupBox4.Controls.Add(this.LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting);
-            this.groupBox4.Controls.Add(this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting);
+            this.groupBox4.Controls.Add(this.LB_PhoneNumber1_GB_GTWLT_PhoneNumberList);
+            this.groupBox4.Controls.Add(this.TB_PhoneNumber_GB_GTWLT_PhoneNumberList);
             this.groupBox4.Location = new System.Drawing.Point(39, 41);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(347, 73);
             this.groupBox4.TabIndex = 3;
             this.groupBox4.TabStop = false;
             // 
-            // LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting
+            // LB_PhoneNumber1_GB_GTWLT_PhoneNumberList
             // 
-            this.LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting.AutoSize = true;
-            this.LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting.Location = new System.Drawing.Point(6, 29);
-            this.LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting.Name = "LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting";
-            this.LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting.Size = new System.Drawing.Size(97, 15);
-            this.LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting.TabIndex = 0;
-            this.LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting.Text = "Phone Number :";
+            this.LB_PhoneNumber1_GB_GTWLT_PhoneNumberList.AutoSize = true;
+            this.LB_PhoneNumber1_GB_GTWLT_PhoneNumberList.Location = new System.Drawing.Point(6, 29);
+            this.LB_PhoneNumber1_GB_GTWLT_PhoneNumberList.Name = "LB_PhoneNumber1_GB_GTWLT_PhoneNumberList";
+            this.LB_PhoneNumber1_GB_GTWLT_PhoneNumberList.Size = new System.Drawing.Size(97, 15);
+            this.LB_PhoneNumber1_GB_GTWLT_PhoneNumberList.TabIndex = 0;
+            this.LB_PhoneNumber1_GB_GTWLT_PhoneNumberList.Text = "Phone Number :";
             // 
-            // TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting
+            // TB_PhoneNumber_GB_GTWLT_PhoneNumberList
             // 
-            this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting.Location = new System.Drawing.Point(109, 29);
-            this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting.MaxLength = 20;
-            this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting.Name = "TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting";
-            this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting.Size = new System.Drawing.Size(212, 21);
-            this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting.TabIndex = 1;
+            this.TB_PhoneNumber_GB_GTWLT_PhoneNumberList.Location = new System.Drawing.Point(109, 29);
+            this.TB_PhoneNumber_GB_GTWLT_PhoneNumberList.MaxLength = 20;
+            this.TB_PhoneNumber_GB_GTWLT_PhoneNumberList.Name = "TB_PhoneNumber_GB_GTWLT_PhoneNumberList";
+            this.TB_PhoneNumber_GB_GTWLT_PhoneNumberList.Size = new System.Drawing.Size(212, 21);
+            this.TB_PhoneNumber_GB_GTWLT_PhoneNumberList.TabIndex = 1;
             // 
             // collapsableGroup5
             // 
             this.collapsableGroup5.Caption = "Main Settings";
             this.collapsableGroup5.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
-            this.collapsableGroup5.Controls.Add(this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting);
+            this.collapsableGroup5.Controls.Add(this.CB_WhiteCallId_GB_GTWLT_MainSetting);
             this.collapsableGroup5.Controls.Add(this.label17);
             this.collapsableGroup5.Controls.Add(this.label8);
             this.collapsableGroup5.Controls.Add(this.CB_Mode_GB_GTWLT_MainSetting);
@@ -749,11 +753,11 @@ namespace Torvanor.ManageTool
             this.collapsableGroup5.Size = new System.Drawing.Size(1103, 103);
             this.collapsableGroup5.TabIndex = 4;
             // 
-            // CB_WhiteCallId_GB_GTWLT_GeoFenceSetting
+            // CB_WhiteCallId_GB_GTWLT_MainSetting
             // 
-            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.FormattingEnabled = true;
-            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.Items.AddRange(new object[] {
+            this.CB_WhiteCallId_GB_GTWLT_MainSetting.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CB_WhiteCallId_GB_GTWLT_MainSetting.FormattingEnabled = true;
+            this.CB_WhiteCallId_GB_GTWLT_MainSetting.Items.AddRange(new object[] {
             "0",
             "1",
             "2",
@@ -764,11 +768,11 @@ namespace Torvanor.ManageTool
             "7",
             "8",
             "9"});
-            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.Location = new System.Drawing.Point(98, 30);
-            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.Name = "CB_WhiteCallId_GB_GTWLT_GeoFenceSetting";
-            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.Size = new System.Drawing.Size(140, 23);
-            this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.TabIndex = 32;
+            this.CB_WhiteCallId_GB_GTWLT_MainSetting.Location = new System.Drawing.Point(98, 30);
+            this.CB_WhiteCallId_GB_GTWLT_MainSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.CB_WhiteCallId_GB_GTWLT_MainSetting.Name = "CB_WhiteCallId_GB_GTWLT_MainSetting";
+            this.CB_WhiteCallId_GB_GTWLT_MainSetting.Size = new System.Drawing.Size(140, 23);
+            this.CB_WhiteCallId_GB_GTWLT_MainSetting.TabIndex = 32;
             // 
             // label17
             // 
@@ -1140,8 +1144,8 @@ namespace Torvanor.ManageTool
             this.panel80.ResumeLayout(false);
             this.panel80.PerformLayout();
             this.TP_GTPBA.ResumeLayout(false);
-            this.GB_GTPBB_MainSettings.ResumeLayout(false);
-            this.GB_GTPBB_MainSettings.PerformLayout();
+            this.GB_GTPBA_MainSettings.ResumeLayout(false);
+            this.GB_GTPBA_MainSettings.PerformLayout();
             this.panel71.ResumeLayout(false);
             this.panel71.PerformLayout();
             this.TP_GTRTO.ResumeLayout(false);
@@ -1153,8 +1157,8 @@ namespace Torvanor.ManageTool
             this.panel20.ResumeLayout(false);
             this.panel20.PerformLayout();
             this.TP_GTMSA.ResumeLayout(false);
-            this.CB_GTMSA_BasicSettings.ResumeLayout(false);
-            this.CB_GTMSA_BasicSettings.PerformLayout();
+            this.GB_GTMSA_BasicSettings.ResumeLayout(false);
+            this.GB_GTMSA_BasicSettings.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.NUD_Sensitivity_GB_GTMSA_BasicSettings)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.NUD_AlarmTimeout_GB_GTMSA_BasicSettings)).EndInit();
             this.panel72.ResumeLayout(false);
@@ -1166,13 +1170,13 @@ namespace Torvanor.ManageTool
             this.panel28.ResumeLayout(false);
             this.panel28.PerformLayout();
             this.TP_GTAMB.ResumeLayout(false);
-            this.CB_GTAMB_OtherSettings.ResumeLayout(false);
-            this.CB_GTAMB_OtherSettings.PerformLayout();
+            this.GB_GTAMB_OtherSettings.ResumeLayout(false);
+            this.GB_GTAMB_OtherSettings.PerformLayout();
             this.groupBox5.ResumeLayout(false);
-            this.CB_GTAMB_BasicSettings.ResumeLayout(false);
-            this.CB_GTAMB_BasicSettings.PerformLayout();
+            this.GB_GTAMB_BasicSettings.ResumeLayout(false);
+            this.GB_GTAMB_BasicSettings.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.NUD_AlarmTimeout_GB_GTAMB_BasicSettings)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.NUD_TimeUnit_CB_GTAMB_BasicSettings)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.NUD_TimeUnit_GB_GTAMB_BasicSettings)).EndInit();
             this.panel61.ResumeLayout(false);
             this.panel61.PerformLayout();
             this.TP_GTALC.ResumeLayout(false);

@@ -43,7 +43,7 @@ namespace Torvanor.ManageTool
                 this.NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value = item.Latitude;
                 this.NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = (decimal)item.Radius;
                 this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value = (decimal)item.CheckInterval;
-                this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings.SelectedIndex = item.GeofenceType - 1;
+                this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.SelectedIndex = item.GeofenceType - 1;
             }
             else
             {
@@ -51,29 +51,29 @@ namespace Torvanor.ManageTool
                 this.NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value = 0;
                 this.NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = 0;
                 this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value = 0;
-                this.CB_GeofenceType_GB_GTGEO_GeoFenceSettings.SelectedIndex = 2;
+                this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.SelectedIndex = 2;
             }
             this.CommandInput_TextChanged(this.CB_GEOID_GB_GTGEO_GeoFenceSetting, null);
         }
 
         #endregion
-        #region #GB_GTWLT_GeoFenceSetting
+        #region #GB_GTWLT_MainSetting
 
-        private void CB_WhiteCallId_GB_GTWLT_GeoFenceSetting_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void CB_WhiteCallId_GB_GTWLT_MainSetting_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            READDATA_GTWLT_White_Call item = READDATA_GTWLT_White_Call_List[this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.SelectedIndex];
+            READDATA_GTWLT_White_Call item = READDATA_GTWLT_White_Call_List[this.CB_WhiteCallId_GB_GTWLT_MainSetting.SelectedIndex];
             if (item != null)
             {
-                this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting.SelectedIndex = item.WhiteCallId;
+                this.CB_WhiteCallId_GB_GTWLT_MainSetting.SelectedIndex = item.WhiteCallId;
                 this.CB_Mode_GB_GTWLT_MainSetting.SelectedIndex = item.Mode;
-                this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting.Text = item.PhoneNumber;
+                this.TB_PhoneNumber_GB_GTWLT_PhoneNumberList.Text = item.PhoneNumber;
             }
             else
             {
                 this.CB_Mode_GB_GTWLT_MainSetting.SelectedIndex = 0;
-                this.TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting.Text = "";
+                this.TB_PhoneNumber_GB_GTWLT_PhoneNumberList.Text = "";
             }
-            this.CommandInput_TextChanged(this.CB_WhiteCallId_GB_GTWLT_GeoFenceSetting, null);
+            this.CommandInput_TextChanged(this.CB_WhiteCallId_GB_GTWLT_MainSetting, null);
         }
 
         #endregion

@@ -8,7 +8,7 @@ namespace Torvanor.ManageTool
         #region Quick Setting Wizard
         /// <summary>
         /// Puts the wizard's values (Program.FSGData) on the GTSRI, GTBEI and GTTRI pages, rebuilds
-        /// their commands and writes the three as one batch that MainForm_OnExecuteATCommand4
+        /// their commands and writes the three as one batch that MainForm_OnExecuteATCommand_QuickSetting
         /// settles.
         /// </summary>
         public void ExecuteQuickSetting()
@@ -43,15 +43,15 @@ namespace Torvanor.ManageTool
             {
                 AddBatchCommand(dicCommandList[item], item);
             }
-            StartBatch(MainForm_OnExecuteATCommand4, true);
+            StartBatch(MainForm_OnExecuteATCommand_QuickSetting, true);
         }
 
         /// <summary>
         /// Completion handler for the wizard's batch.
         /// </summary>
-        private void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_QuickSetting(ATCommand atc, CommandStatus bSuccess)
         {
-            SettleBatchCommand(atc, bSuccess, MainForm_OnExecuteATCommand4, "Write quick settings");
+            SettleBatchCommand(atc, bSuccess, MainForm_OnExecuteATCommand_QuickSetting, "Write quick settings");
         }
         #endregion
     }

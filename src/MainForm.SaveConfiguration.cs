@@ -42,7 +42,7 @@ namespace Torvanor.ManageTool
                     CB_LocationByCall_GB_GTBEI_MainSettings.SelectedIndex, NUD_SpeedAlarm_GB_GTBEI_MainSettings.Value, NUD_InfoReport_GB_GTBEI_MainSettings.Value, NUD_HeartbeatInterval_GB_GTBEI_MainSettings.Value, CB_Switch_GB_GTBEI_MainSettings.Checked ? 1 : 0, SecurityElement.Escape(TB_SecondServerIP_GB_GTBEI_SecondServerSettings.Text), NUD_SecondServerPort_GB_GTBEI_SecondServerSettings.Value, CB_AGPSMode_GB_GTBEI_OtherSettings.SelectedIndex, CB_SACKEnable_GB_GTBEI_OtherSettings.Checked ? 1 : 0, CB_SIMContactEnable_GB_GTBEI_OtherSettings.Checked ? 1 : 0));
 
                 sw.WriteLine(string.Format(@"<Command Type=""GTTRI"" BeginTime=""{0}"" EndTime=""{1}"" SendInterval=""{2}"" FixInterval=""{3}"" MovementDetectMode=""{4}"" MovementSpeed=""{5}"" MovementDistance=""{6}"" MovementSendNumber=""{7}"" />", 
-                    SecurityElement.Escape(TB_BeginTime_GB_GTTRI_BasicSettings.Text), SecurityElement.Escape(TB_EndTime_GB_GTTRI_BasicSettings.Text), NUD_SendInterval_GB_GTTRI_BasicSettings.Value, NUD_FixInterval_GB_GTTRI_BasicSettings.Value, CB_MovementDatectMode_GB_GTTRI_BasicSettings.Checked ? 1 : 0, NUD_MovementSpeed_GB_GTTRI_BasicSettings.Value, NUD_MovementDistance_GB_GTTRI_BasicSettings.Value, NUD_MovementSendNumber_GB_GTTRI_BasicSettings.Value));
+                    SecurityElement.Escape(TB_BeginTime_GB_GTTRI_BasicSettings.Text), SecurityElement.Escape(TB_EndTime_GB_GTTRI_BasicSettings.Text), NUD_SendInterval_GB_GTTRI_BasicSettings.Value, NUD_FixInterval_GB_GTTRI_BasicSettings.Value, CB_MovementDetectMode_GB_GTTRI_BasicSettings.Checked ? 1 : 0, NUD_MovementSpeed_GB_GTTRI_BasicSettings.Value, NUD_MovementDistance_GB_GTTRI_BasicSettings.Value, NUD_MovementSendNumber_GB_GTTRI_BasicSettings.Value));
 
                 // The button ID is stored 1-based, so the first combo entry is saved as 1, not 0.
                 sw.WriteLine(string.Format(@"<Command Type=""GTPBA"" ButtonID=""{0}"" Mode=""{1}"" SendLastPosition=""{2}"" />",
@@ -95,7 +95,7 @@ namespace Torvanor.ManageTool
                 }
                 sw.WriteLine(string.Format(@"<Command Type=""GTGEO"" {0}/>", GTGEO_PARAMETER_));
 
-                sw.WriteLine(string.Format(@"<Command Type=""GTSOS"" Mode=""{0}"" SendLastPosition=""{1}"" SOSNumber=""{2}"" />", CB_Mode_GB_GTSOS_BasicSetting.SelectedIndex, CB_SendLastPosition_GB_GTSOS_BasicSettings.Checked ? 1 : 0, SecurityElement.Escape(TB_SOSNumber_GB_GTSOS_BasicSetting.Text)));
+                sw.WriteLine(string.Format(@"<Command Type=""GTSOS"" Mode=""{0}"" SendLastPosition=""{1}"" SOSNumber=""{2}"" />", CB_Mode_GB_GTSOS_BasicSetting.SelectedIndex, CB_SendLastPosition_GB_GTSOS_BasicSetting.Checked ? 1 : 0, SecurityElement.Escape(TB_SOSNumber_GB_GTSOS_BasicSetting.Text)));
 
                 // This is the same bit-mask packing as GTMSA, applied to the GTRTO command
                 // parameters. The sub-command index is also written in hex, so index 10 is written
@@ -199,7 +199,7 @@ namespace Torvanor.ManageTool
             SetWindowTitle("Base Equipment Information");
         }
 
-        private void TT_GTTRI_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void LL_GTTRI_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             TC_MainLayout.SelectedTab = this.TP_GTTRI;
             SetWindowTitle("Fixed Timing Report Information");

@@ -181,8 +181,8 @@ namespace Torvanor.ManageTool
         private ToolStripStatusLabel toolStripStatusLabel4;
         private ToolStripMenuItem TTSMI_About;
         private ToolStripButton TSB_SaveAllConfiguration;
-        private ToolStripMenuItem TSB_RealAllConfiguration;
-        private ToolStripMenuItem TSB_RealAllConfigurationFromFile;
+        private ToolStripMenuItem TSB_ReadAllConfiguration;
+        private ToolStripMenuItem TSB_ReadAllConfigurationFromFile;
         private ToolStripSeparator toolStripSeparator4;
         private ToolStripButton TSB_SwitchConnection;
         public NotifyIcon NI_Main;
@@ -190,7 +190,7 @@ namespace Torvanor.ManageTool
         private ToolStripMenuItem TSMI_Export;
         private ToolStripMenuItem TSMI_ExportAll;
         private ToolStripButton TSB_ShowRawView;
-        private ToolStripDropDownButton TSSB_RealAll;
+        private ToolStripDropDownButton TSSB_ReadAll;
         private ToolStripSeparator toolStripSeparator6;
         private ToolStripMenuItem TSMI_ClearQueue;
         private SplitContainer SC_Top;
@@ -338,16 +338,16 @@ namespace Torvanor.ManageTool
         private Label label378;
         private Label label377;
         private Label label376;
-        private CheckBox CB_MovementDatectMode_GB_GTTRI_BasicSettings;
+        private CheckBox CB_MovementDetectMode_GB_GTTRI_BasicSettings;
         private AdvanceNumericUpDown NUD_MovementSpeed_GB_GTTRI_BasicSettings;
         private Label label379;
         private Label label375;
         private AdvanceNumericUpDown NUD_MovementDistance_GB_GTTRI_BasicSettings;
         private AdvanceNumericUpDown NUD_MovementSendNumber_GB_GTTRI_BasicSettings;
         private TabPage TP_GTPBA;
-        private ComboBox CB_GeofenceType_GB_GTGEO_GeoFenceSettings;
+        private ComboBox CB_GeofenceType_GB_GTGEO_GeoFenceSetting;
         private Label label381;
-        private CollapsableGroup GB_GTPBB_MainSettings;
+        private CollapsableGroup GB_GTPBA_MainSettings;
         private Panel panel71;
         private Label label388;
         private Label label387;
@@ -361,7 +361,7 @@ namespace Torvanor.ManageTool
         private Panel panel72;
         private Label label396;
         private Label label395;
-        private CollapsableGroup CB_GTMSA_BasicSettings;
+        private CollapsableGroup GB_GTMSA_BasicSettings;
         private Label label397;
         private Label label398;
         private AdvanceNumericUpDown NUD_Sensitivity_GB_GTMSA_BasicSettings;
@@ -372,10 +372,10 @@ namespace Torvanor.ManageTool
         private TextBox TB_FallingCall_GB_GTMSA_BasicSettings;
         private Label label401;
         private LinkLabel LL_GTMSA;
-        private CheckBox CB_SendLastPosition_GB_GTSOS_BasicSettings;
+        private CheckBox CB_SendLastPosition_GB_GTSOS_BasicSetting;
         private TabPage TP_GTAMB;
-        private CollapsableGroup CB_GTAMB_OtherSettings;
-        private CollapsableGroup CB_GTAMB_BasicSettings;
+        private CollapsableGroup GB_GTAMB_OtherSettings;
+        private CollapsableGroup GB_GTAMB_BasicSettings;
         private Panel panel61;
         private Label label277;
         private Label label146;
@@ -385,7 +385,7 @@ namespace Torvanor.ManageTool
         private Label label406;
         private AdvanceNumericUpDown NUD_AlarmTimeout_GB_GTAMB_BasicSettings;
         private Label label405;
-        private AdvanceNumericUpDown NUD_TimeUnit_CB_GTAMB_BasicSettings;
+        private AdvanceNumericUpDown NUD_TimeUnit_GB_GTAMB_BasicSettings;
         private Label label314;
         private Label label404;
         private Label label408;
@@ -578,9 +578,9 @@ namespace Torvanor.ManageTool
         private Label label8;
         private CollapsableGroup GB_GTWLT_PhoneNumberList;
         private GroupBox groupBox4;
-        private TextBox TB_PhoneNumber_GB_GTHMC_PhoneNumberListSetting;
-        private Label LB_PhoneNumber1_GB_GTHMC_PhoneNumberListSetting;
-        private ComboBox CB_WhiteCallId_GB_GTWLT_GeoFenceSetting;
+        private TextBox TB_PhoneNumber_GB_GTWLT_PhoneNumberList;
+        private Label LB_PhoneNumber1_GB_GTWLT_PhoneNumberList;
+        private ComboBox CB_WhiteCallId_GB_GTWLT_MainSetting;
         private System.Windows.Forms.Timer TIMER_ClearMemory;
         #endregion
 
@@ -1138,7 +1138,7 @@ namespace Torvanor.ManageTool
             #region TEST领
             // These lines run after the toolbar section and override its earlier Enabled
             // assignment for TSSB_ExecuteAll, which ends up disabled.
-            this.TSB_RealAllConfiguration.Enabled = false;
+            this.TSB_ReadAllConfiguration.Enabled = false;
             this.TSSB_ExecuteAll.Enabled = false;
             #endregion
         }
@@ -1172,7 +1172,7 @@ namespace Torvanor.ManageTool
                     this.TSB_NoShowPanel.Enabled = true;
 
                     #region TEST领
-                    this.TSB_RealAllConfiguration.Enabled = true;
+                    this.TSB_ReadAllConfiguration.Enabled = true;
                     this.TSSB_ExecuteAll.Enabled = true;
                     #endregion
 
@@ -1188,7 +1188,7 @@ namespace Torvanor.ManageTool
                     this.TSB_NoShowPanel.Enabled = false;
 
                     #region TEST领
-                    this.TSB_RealAllConfiguration.Enabled = false;
+                    this.TSB_ReadAllConfiguration.Enabled = false;
                     this.TSSB_ExecuteAll.Enabled = false;
                     #endregion
                     break;
@@ -1203,7 +1203,7 @@ namespace Torvanor.ManageTool
                     this.TSB_NoShowPanel.Enabled = false;
 
                     #region TEST领
-                    this.TSB_RealAllConfiguration.Enabled = false;
+                    this.TSB_ReadAllConfiguration.Enabled = false;
                     this.TSSB_ExecuteAll.Enabled = false;
                     #endregion
                     break;

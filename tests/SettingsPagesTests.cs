@@ -130,7 +130,7 @@ namespace Torvanor.ManageTool.Tests
         // slot shown is reloaded on the page.
         [Theory]
         [InlineData("GTGEO", "CB_GEOID_GB_GTGEO_GeoFenceSetting", "READDATA_GTGEO_ITEM_LIST", "3,114.123456,22.5,500,10,1", "3,-70.5,-33.25,800,20,2")]
-        [InlineData("GTWLT", "CB_WhiteCallId_GB_GTWLT_GeoFenceSetting", "READDATA_GTWLT_White_Call_List", "4,13800138000,2,,,,", "4,13900139000,1,,,,")]
+        [InlineData("GTWLT", "CB_WhiteCallId_GB_GTWLT_MainSetting", "READDATA_GTWLT_White_Call_List", "4,13800138000,2,,,,", "4,13900139000,1,,,,")]
         public void SlotReplyFillsItsSlotAndReloadsTheSlotShown(string head, string slotBox, string list, string body, string secondBody)
         {
             MainForm form = Harness.NewMainForm();
@@ -171,7 +171,7 @@ namespace Torvanor.ManageTool.Tests
                 ComboBox slots = Harness.Get<ComboBox>(form, "CB_GEOID_GB_GTGEO_GeoFenceSetting");
                 NumericUpDown latitude = Harness.Get<NumericUpDown>(form, "NUD_Latitude_GB_GTGEO_GeoFenceSetting");
                 NumericUpDown radius = Harness.Get<NumericUpDown>(form, "NUD_Radius_GB_GTGEO_GeoFenceSetting");
-                ComboBox type = Harness.Get<ComboBox>(form, "CB_GeofenceType_GB_GTGEO_GeoFenceSettings");
+                ComboBox type = Harness.Get<ComboBox>(form, "CB_GeofenceType_GB_GTGEO_GeoFenceSetting");
 
                 slots.SelectedIndex = 1;
                 latitude.Value = 10.5m;
@@ -309,9 +309,9 @@ namespace Torvanor.ManageTool.Tests
         // with a settled status count; at the total the buttons come back, the handler leaves,
         // and the summary names the commands that did not return OK.
         [Theory]
-        [InlineData("MainForm_OnExecuteATCommand", "Read all settings successfully.", "Read all settings failed, there are 2 incomplete commands.")]
-        [InlineData("MainForm_OnExecuteATCommand2", "Write all settings successfully.", "Write all settings failed, there are 2 incomplete commands.")]
-        [InlineData("MainForm_OnExecuteATCommand3", "Write geo-fence settings successfully.", "Write geo-fence settings failed, there are 2 incomplete commands.")]
+        [InlineData("MainForm_OnExecuteATCommand_ReadAll", "Read all settings successfully.", "Read all settings failed, there are 2 incomplete commands.")]
+        [InlineData("MainForm_OnExecuteATCommand_WriteAll", "Write all settings successfully.", "Write all settings failed, there are 2 incomplete commands.")]
+        [InlineData("MainForm_OnExecuteATCommand_WriteGTGEO", "Write geo-fence settings successfully.", "Write geo-fence settings failed, there are 2 incomplete commands.")]
         public void BatchHandlerCountsItsCommandsAndReportsTheFailures(string handler, string success, string failure)
         {
             MainForm form = Harness.NewMainForm();
@@ -333,7 +333,7 @@ namespace Torvanor.ManageTool.Tests
                     }
                     Harness.Set(form, "iTotalExecutiveCommandCounter", results.Length);
                     Harness.Set(form, "bBATExecuting", true);
-                    Harness.Get<ToolStripItem>(form, "TSSB_RealAll").Enabled = false;
+                    Harness.Get<ToolStripItem>(form, "TSSB_ReadAll").Enabled = false;
                     MethodInfo method = typeof(MainForm).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
                     typeof(MainForm).GetEvent("OnExecuteATCommand").AddEventHandler(form, Delegate.CreateDelegate(typeof(UpdateATCommand), form, method));
 
@@ -354,7 +354,7 @@ namespace Torvanor.ManageTool.Tests
                     Assert.Contains(results[1] == CommandStatus.OK ? success : failure, shown[0]);
                     Assert.Equal(0, Harness.Get<int>(form, "iExecutiveCommandCounter"));
                     Assert.False(Harness.Get<bool>(form, "bBATExecuting"));
-                    Assert.True(Harness.Get<ToolStripItem>(form, "TSSB_RealAll").Enabled);
+                    Assert.True(Harness.Get<ToolStripItem>(form, "TSSB_ReadAll").Enabled);
                     Assert.Null(Harness.Get<Delegate>(form, "OnExecuteATCommand"));
                 }
             }

@@ -55,7 +55,7 @@ namespace Torvanor.ManageTool.Tests
                 buttonId.SelectedIndex = 0;
                 mode.SetItemChecked(2, false);
                 radius.Value = 100;
-                shown = Harness.ClosingModals(() => Harness.Call(form, "TSB_RealAllConfigurationFromFile_Click", null, EventArgs.Empty), file);
+                shown = Harness.ClosingModals(() => Harness.Call(form, "TSB_ReadAllConfigurationFromFile_Click", null, EventArgs.Empty), file);
                 Assert.Contains("Loading all configuration is successful!", shown[shown.Count - 1]);
                 Assert.Equal("apn.saved", apn.Text);
                 Assert.Equal("a&b<\"c", user.Text);
@@ -64,7 +64,7 @@ namespace Torvanor.ManageTool.Tests
                 Assert.Equal(0, geofence.SelectedIndex);
                 Assert.Equal(450, radius.Value);
                 // An empty white list slot comes back as itself.
-                ComboBox whiteCallId = Harness.Get<ComboBox>(form, "CB_WhiteCallId_GB_GTWLT_GeoFenceSetting");
+                ComboBox whiteCallId = Harness.Get<ComboBox>(form, "CB_WhiteCallId_GB_GTWLT_MainSetting");
                 whiteCallId.SelectedIndex = 1;
                 Assert.Equal(1, whiteCallId.SelectedIndex);
             }
