@@ -65,10 +65,10 @@ namespace Torvanor.ManageTool
 
             // Only a trailing FFFF after position 0 is replaced; anything after it is dropped with
             // it.
-            int noffix=cmd.LastIndexOf("FFFF");
-            if (noffix > 0)
+            int nPos=cmd.LastIndexOf("FFFF");
+            if (nPos > 0)
             {
-                cmd = cmd.Substring(0, noffix) + GetSerialNumber();
+                cmd = cmd.Substring(0, nPos) + GetSerialNumber();
             }
 
             switch (Type)

@@ -18,15 +18,15 @@ namespace Torvanor.ManageTool
 		/// itself and reports the result. Commands still left in dicCommands at that point are the
 		/// ones that did not return OK.
 		/// </summary>
-		private void MainForm_OnExecuteATCommand_WriteAll(ATCommand atc, CommandStatus bSuccess)
+		private void MainForm_OnExecuteATCommand_WriteAll(ATCommand atc, CommandStatus status)
 		{
             // Only commands registered in this batch are counted, and a default status means
             // nothing has been settled yet, so it must not advance the counter. A failed command
             // is counted but kept in dicCommands, which is how the failure total is derived.
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != default(CommandStatus))
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != default(CommandStatus))
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     // IndexOf must be greater than zero, not merely zero or more, so a command
                     // string that begins with "GTCFG" does not set the flag; in "AT+GTCFG=..." the
@@ -176,12 +176,12 @@ namespace Torvanor.ManageTool
 		/// It also restores the command box for the tab currently shown, since the read results may
 		/// have changed it.
 		/// </summary>
-		private void MainForm_OnExecuteATCommand_ReadAll(ATCommand atc, CommandStatus bSuccess)
+		private void MainForm_OnExecuteATCommand_ReadAll(ATCommand atc, CommandStatus status)
 		{
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != default(CommandStatus))
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != default(CommandStatus))
 			{
 				iExecutiveCommandCounter++;
-                if(bSuccess == CommandStatus.OK)
+                if(status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }

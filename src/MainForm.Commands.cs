@@ -396,12 +396,12 @@ namespace Torvanor.ManageTool
         /// all handlers: once all are in, the buttons come back, handler is unsubscribed and the
         /// summary names the commands left in dicCommands, the ones that failed.
         /// </summary>
-        private void SettleBatchCommand(ATCommand atc, CommandStatus bSuccess, UpdateATCommand handler, string strBatch)
+        private void SettleBatchCommand(ATCommand atc, CommandStatus status, UpdateATCommand handler, string strBatch)
         {
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != default(CommandStatus))
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != default(CommandStatus))
             {
                 iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -429,9 +429,9 @@ namespace Torvanor.ManageTool
         /// <summary>
         /// Completion handler for the GTGEO batch.
         /// </summary>
-        private void MainForm_OnExecuteATCommand_WriteGTGEO(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_WriteGTGEO(ATCommand atc, CommandStatus status)
         {
-            SettleBatchCommand(atc, bSuccess, MainForm_OnExecuteATCommand_WriteGTGEO, "Write geo-fence settings");
+            SettleBatchCommand(atc, status, MainForm_OnExecuteATCommand_WriteGTGEO, "Write geo-fence settings");
         }
 
         /// <summary>

@@ -437,10 +437,10 @@ namespace Torvanor.ManageTool
 
                         myParser.Write(s_Data);
 
-                        Sentence nmeaS = null;
-                        while ((nmeaS = myParser.NextSentence()) != null)
+                        Sentence sentence = null;
+                        while ((sentence = myParser.NextSentence()) != null)
                         {
-                            string p_Data = nmeaS.ToString();
+                            string p_Data = sentence.ToString();
 
                             //Switch the baud rate when only null lines keep arriving
                             if (string.IsNullOrEmpty(lastNullStr))

@@ -387,11 +387,11 @@ namespace Torvanor.ManageTool
         /// with an empty mode, in the same order as InitOpenComPort. The argument is forwarded
         /// unchanged to every tab except the current one.
         /// </summary>
-        private void UpdateAllCommandBox(string nouse)
+        private void UpdateAllCommandBox(string mode)
         {
             foreach (TabPage tp in TC_MainLayout.TabPages)
             {
-                UpdateCommandBoxInner(tp.Text, null, nouse);
+                UpdateCommandBoxInner(tp.Text, null, mode);
             }
             // This must stay after the loop, for the same reason as in InitOpenComPort. It also
             // throws NullReferenceException when no tab is selected.

@@ -49,9 +49,9 @@ namespace Torvanor.ManageTool
         /// <summary>
         /// Completion handler for the wizard's batch.
         /// </summary>
-        private void MainForm_OnExecuteATCommand_QuickSetting(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_QuickSetting(ATCommand atc, CommandStatus status)
         {
-            SettleBatchCommand(atc, bSuccess, MainForm_OnExecuteATCommand_QuickSetting, "Write quick settings");
+            SettleBatchCommand(atc, status, MainForm_OnExecuteATCommand_QuickSetting, "Write quick settings");
         }
         #endregion
     }
