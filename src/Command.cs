@@ -18,8 +18,8 @@ namespace Torvanor.ManageTool
         public CommandType Type = CommandType.ComplexCommand;
         
         /// <summary>
-        /// Sequence for a complex command; slot 5 is empty until the constructor puts the real
-        /// command there.
+        /// Sequence for a complex command, indexed by CommandStep; the ExecuteCommand slot is empty
+        /// until the constructor puts the real command there.
         /// </summary>
         public string[] Command = new string[] { "AT+ESLP=0", "ATI", "AT+EGMR=0,7", "AT+MCUCMD=1", "AT+QFCT=30", "", "AT+ESLP=1" };
         public string SingleCommand = "";
@@ -74,7 +74,7 @@ namespace Torvanor.ManageTool
             switch (Type)
             {
                 case CommandType.ComplexCommand:
-                    Command[5] = cmd;
+                    Command[(int)CommandStep.ExecuteCommand] = cmd;
                     break;
                 case CommandType.SingleCommand:
                     SingleCommand = cmd;

@@ -70,17 +70,17 @@ namespace Torvanor.ManageTool
             SENDDATA_RESULT result = SENDDATA_RESULT.FALSE;
             if (atc.Type == CommandType.ComplexCommand)
             {
-                // In slow clock mode Command[0] goes first; otherwise Command[0] is skipped and
-                // sending starts at Command[1].
+                // In slow clock mode the StopSlowClock step goes first; otherwise it is skipped and
+                // sending starts at ReadVersion.
                 if (Program.bEnableSlowClockControl)
                 {
                     atc.Step = CommandStep.StopSlowClock;
-                    result = SendData(atc.Command[0]);
+                    result = SendData(atc.Command[(int)CommandStep.StopSlowClock]);
                 }
                 else
                 {
                     atc.Step = CommandStep.ReadVersion;
-                    result = SendData(atc.Command[1]);
+                    result = SendData(atc.Command[(int)CommandStep.ReadVersion]);
                 }
             }
             else  //if pure command, send it directly
@@ -222,7 +222,7 @@ namespace Torvanor.ManageTool
                             // Tab-separated row in header order; the command is the one that was
                             // sent.
                             sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", 
-                            atc.ID, atc.Text, atc.Type == CommandType.SingleCommand ? atc.SingleCommand : atc.Command[5], atc.Status, atc.Result, atc.SendTime));
+                            atc.ID, atc.Text, atc.Type == CommandType.SingleCommand ? atc.SingleCommand : atc.Command[(int)CommandStep.ExecuteCommand], atc.Status, atc.Result, atc.SendTime));
                         }
                     }
                     else
@@ -234,7 +234,7 @@ namespace Torvanor.ManageTool
                         {
                             ATCommand atc = slvic[i].Tag as ATCommand;
                             sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}",
-                            atc.ID, atc.Text, atc.Type == CommandType.SingleCommand ? atc.SingleCommand : atc.Command[5], atc.Status, atc.Result, atc.SendTime));
+                            atc.ID, atc.Text, atc.Type == CommandType.SingleCommand ? atc.SingleCommand : atc.Command[(int)CommandStep.ExecuteCommand], atc.Status, atc.Result, atc.SendTime));
                         }
                     }
                 }

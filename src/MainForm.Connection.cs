@@ -811,7 +811,7 @@ namespace Torvanor.ManageTool
                 //Show tips
                 if (!Properties.Settings.Default.HiddenPromptAfterFinished)
                 {
-                    if ((OnExecuteATCommand == null) && atLastCommand.Command[5].Equals("AT") == false && atLastCommand.Text.Equals("Private Command") == false && atLastCommand.bReExecute == false)
+                    if ((OnExecuteATCommand == null) && atLastCommand.Command[(int)CommandStep.ExecuteCommand].Equals("AT") == false && atLastCommand.Text.Equals("Private Command") == false && atLastCommand.bReExecute == false)
                     {
                         switch (cstatus)
                         {
