@@ -188,8 +188,7 @@ namespace Torvanor.ManageTool
 
         private void NI_Main_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            FormWindowState fws = this.WindowState;
-            if (fws != FormWindowState.Minimized)
+            if (this.WindowState != FormWindowState.Minimized)
                 return;
             this.WindowState = FormWindowState.Normal;
         }

@@ -213,10 +213,8 @@ namespace Torvanor.ManageTool
                  case 0x0312:
                      // The identifier of the hot key is in the 
                      // wParam member.
-                     int key2 = (int)m.WParam;
-
                      // Test to determine which hot key was pressed. 
-                     if (key2 == 100)
+                     if ((int)m.WParam == 100)
                      {
                          rcvForm.Opacity = 1;
                          rcvForm.Show();
@@ -795,7 +793,7 @@ namespace Torvanor.ManageTool
                     if (LVI_lastVisible != null)
                         LVI_lastVisible.Selected = false;
 
-                    System.Windows.Forms.ListViewItem lvi = ((System.Windows.Forms.ListViewItem)atLastCommand.Obj);
+                    ListViewItem lvi = (ListViewItem)atLastCommand.Obj;
                     lvi.SubItems[3].Text = status.ToString();
                     lvi.EnsureVisible();
                     lvi.Selected = true;

@@ -52,7 +52,7 @@ namespace Torvanor.ManageTool
             this.NUD_InfoReport_GB_GTBEI_MainSettings.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             this.NUD_HeartbeatInterval_GB_GTBEI_MainSettings.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             this.CB_Switch_GB_GTBEI_MainSettings.CheckedChanged += new EventHandler(this.CommandInput_TextChanged);
-            ((Control)this.TB_SecondServerIP_GB_GTBEI_SecondServerSettings).TextChanged += new EventHandler(this.CommandInput_TextChanged);
+            this.TB_SecondServerIP_GB_GTBEI_SecondServerSettings.TextChanged += new EventHandler(this.CommandInput_TextChanged);
             this.NUD_SecondServerPort_GB_GTBEI_SecondServerSettings.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             this.CB_AGPSMode_GB_GTBEI_OtherSettings.SelectedIndexChanged += new EventHandler(this.CommandInput_TextChanged);
             this.CB_SACKEnable_GB_GTBEI_OtherSettings.CheckedChanged += new EventHandler(this.CommandInput_TextChanged);

@@ -28,7 +28,7 @@ namespace Torvanor.ManageTool
             System.Windows.Forms.CheckedListBox.ObjectCollection Items = CLB_Commandparameter_GB_GTRTO_OtherSettings.Items;
             for (int i = 0; i < Items.Count; i++)
             {
-                CLB_Commandparameter_GB_GTRTO_OtherSettings.SetItemChecked(i, ((readBack & (0x01 << i)) > 0) ? true : false);
+                CLB_Commandparameter_GB_GTRTO_OtherSettings.SetItemChecked(i, (readBack & (0x01 << i)) > 0);
             }
         }
         #region #GB_GTGEO_GeoFenceSetting
@@ -41,8 +41,8 @@ namespace Torvanor.ManageTool
                 this.CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex = item.GEOID;
                 this.NUD_Longitude_GB_GTGEO_GeoFenceSetting.Value = item.Longitude;
                 this.NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value = item.Latitude;
-                this.NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = (decimal)item.Radius;
-                this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value = (decimal)item.CheckInterval;
+                this.NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = item.Radius;
+                this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value = item.CheckInterval;
                 this.CB_GeofenceType_GB_GTGEO_GeoFenceSetting.SelectedIndex = item.GeofenceType - 1;
             }
             else

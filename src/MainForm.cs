@@ -1304,12 +1304,9 @@ namespace Torvanor.ManageTool
         /// <returns></returns>
         public string GetFilePath(string filePath)
         {
-            //字段索引i，及父路径查找标志
-            string str = filePath;
             // A depth of 0 returns the path unchanged; each extra level moves one parent directory
             // up.
-            int iFind = 0;
-            return CombineParentPath(iFind, str);
+            return CombineParentPath(0, filePath);
         }
 
         public string CombineParentPath(int i, string str)

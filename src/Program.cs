@@ -121,14 +121,12 @@ namespace Torvanor.ManageTool
 
         static void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
-            Exception ex = (Exception)e.ExceptionObject;
-            Program.WriteSystemLog(ex);           
+            Program.WriteSystemLog((Exception)e.ExceptionObject);           
         }
 
         static void Application_ThreadException(object sender, ThreadExceptionEventArgs e)
         {
-            Exception ex = e.Exception;
-            Program.WriteSystemLog(ex);
+            Program.WriteSystemLog(e.Exception);
         }
 
         /// <summary>
