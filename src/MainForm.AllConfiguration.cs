@@ -543,10 +543,10 @@ namespace Torvanor.ManageTool
                                 // bitmask, with item i checked when bit 2^i is set.
                                 if (xmlChild.Attributes["Commandparameter"] != null)
                                 {
-                                    int iTimestampField = Convert.ToInt32(xmlChild.Attributes["Commandparameter"].InnerText, 16);
+                                    int iCommandparameterMask = Convert.ToInt32(xmlChild.Attributes["Commandparameter"].InnerText, 16);
                                     for (int iCommandparameter = 0; iCommandparameter < CLB_Commandparameter_GB_GTRTO_OtherSettings.Items.Count; iCommandparameter++)
                                     {
-                                        CLB_Commandparameter_GB_GTRTO_OtherSettings.SetItemChecked(iCommandparameter, (iTimestampField & (int)Math.Pow(2, iCommandparameter)) > 0);
+                                        CLB_Commandparameter_GB_GTRTO_OtherSettings.SetItemChecked(iCommandparameter, (iCommandparameterMask & (int)Math.Pow(2, iCommandparameter)) > 0);
                                     }
                                 }
 								break;
